@@ -1,0 +1,33 @@
+using System.Data;
+using Transport.DAL;
+
+namespace Transport.BLL
+{
+    class bll_cost_group
+    {
+        public static DataTable SelectAllRecord(string TableName)
+        {
+            return dal_commonCrud.SelectAllRecords(TableName);
+        }
+
+         public static DataTable search_in_company(string SQLQuery)
+        {
+            DataTable dt = dal_commonCrud.search(SQLQuery);
+            return dt;
+
+        }
+
+         public static bool RunQuery(string SQLQuery)
+         {
+             bool i = dal_commonCrud.RunQuery(SQLQuery);
+
+             return i;
+         }
+
+         public static bool checkRecordExist(string tableName, string fieldName, string fieldValue)
+        {
+            bool b = dal_commonCrud.checkRecordExists(tableName, fieldName, fieldValue);
+            return b;
+        }
+    }
+}

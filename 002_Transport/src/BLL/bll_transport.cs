@@ -1,0 +1,33 @@
+using System.Data;
+using Transport.DAL;
+
+namespace Transport.BLL
+{
+    class bll_transport
+    {
+        public static bool RunQuery(string SQLQuery)
+        {
+            bool i = dal_commonCrud.RunQuery(SQLQuery);
+
+            return i;
+        }
+
+        public static DataTable SelectAllRecord(string TableName)
+        {
+            return dal_commonCrud.SelectAllRecords(TableName);
+        }
+
+        public static DataTable search_in_transport(string SQLQuery)
+        {
+            DataTable dt = dal_commonCrud.search(SQLQuery);
+            return dt;
+
+        }
+        public static int SumOfTransport(string start_date, string end_date, bool is_all_date)
+        {
+            int i = dal_transport.SumOfTransport(start_date, end_date, is_all_date);
+            return i;
+        }
+        
+    }
+}
