@@ -164,7 +164,7 @@ namespace Transport
 				this.btn_save.Text = "ثبت تغییرات";
 				// This runs after FillCostGroupComboBox so the data source is bound before
 				// SelectedValue is matched against cost_group_id.
-				this.cmb_cost_group.SelectedValue = edit_cost.cost_group_id;
+				this.cmb_cost_group.SelectedValue = int.Parse(edit_cost.cost_group_id);
 			}
 			this.txt_cost_price.Focus();
 		}

@@ -68,6 +68,14 @@ namespace Transport
                     {
                         transport_out_count++;
                     }
+                    if (dgv_transport.Rows[i].Cells[5].Value.ToString().Contains("نقد"))
+                    {
+                        peyment_pre_count++;
+                    }
+                    else
+                    {
+                        peyment_next_count++;
+                    }
                     total_price = total_price + Convert.ToInt32(dgv_transport.Rows[i].Cells[7].Value.ToString());
                     total_transport_remain = total_transport_remain + Convert.ToInt32(dgv_transport.Rows[i].Cells[9].Value.ToString());
                     total_transport_debt = total_transport_debt + Convert.ToInt32(dgv_transport.Rows[i].Cells[10].Value.ToString());
@@ -359,8 +367,6 @@ namespace Transport
             if (e.KeyCode == Keys.Return) { searchOnTransport(); special_class.setRowNumber(dgv_transport); }
         }
 
-        private static string[] FilterQuery = new string[9];
-           
         private void ExportToExcel()
         {
             try

@@ -3,9 +3,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;  
 using FMessegeBox;
-using DevComponents.AdvTree;
-using DevComponents.DotNetBar.SuperGrid;
-using TxtProNetV3;
 
 
 namespace Transport
@@ -14,7 +11,9 @@ namespace Transport
     {
 
         /// <summary>
-        /// Static, so every main window shares these six slots; unset slots stay null.
+        /// Static, so every main window shares these six slots; unset slots stay null. By
+        /// position: 0 direction, 1 payment, 2 company, 3 entry-date range, 4 waybill-date range,
+        /// 5 text search.
         /// </summary>
         static string[] FilterQuery = new string[6];
 

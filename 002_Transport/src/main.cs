@@ -47,10 +47,10 @@ namespace Transport
                 // or entry date. Empty text matches every row where one of these is non-null.
                 string Filter = string.Format(" WHERE  company_name like '%{0}%' OR transport_number like '%{0}%' OR transport_date like '%{0}%' OR trasport_import_date like '%{0}%' ", txt_fast_search.Text.Replace("'", "''"));
 
-                // This select has no CASE, so columns 5 and 6 show the stored codes rather than
-                // labels. The column order must match FilterDatagrid, because setLabelsContent and
-                // the hidden-column indexes read by position.
-                string Query = "SELECT tbl_transport.transport_id as [شناسه],tbl_transport.transport_date as [تاریخ بارنامه],tbl_transport.transport_number as [شماره بارنامه],tbl_transport.company_id as [شناسه شرکت],tbl_company.company_name as [شرکت],tbl_transport.peyment_type as [نوع پرداخت],tbl_transport.transport_type as [نوع بارنامه],tbl_transport.transport_total_price as [مبلغ بارنامه],tbl_transport.city_id as [کد شهر],tbl_transport.agency_portion as [سهم نمایندگی],tbl_transport.transport_company_portion as [سهم شرکت],tbl_transport.trasport_import_date as [تاریخ ثبت],tbl_transport.transport_weight as [وزن],tbl_transport.transport_price as [کرایه حمل],tbl_transport.transport_description as [توضیحات],tbl_transport.is_city_agency as [آیا نماینده شهرستان است؟],tbl_transport.current_agency_portion_price as [سهم کنونی نماینده شهرستان],tbl_transport.transport_current_max_fix_weight as [حداکثر وزن قیمت ثابت],tbl_transport.transport_current_base_price as [قیمت پایه برای وزن ثابت],tbl_transport.transport_current_addition_price as [قیمت برای هر کیلو بار اضافه],tbl_transport.transport_current_agency_portion as [سهم شرکت برای ارسال شهرستان]  FROM tbl_company INNER JOIN tbl_transport ON tbl_company.company_id = tbl_transport.company_id " + Filter;
+                // Columns 5 and 6 get FilterDatagrid's CASE labels. The column order must match
+                // FilterDatagrid, because setLabelsContent and the hidden-column indexes read by
+                // position.
+                string Query = "SELECT tbl_transport.transport_id as [شناسه],tbl_transport.transport_date as [تاریخ بارنامه],tbl_transport.transport_number as [شماره بارنامه],tbl_transport.company_id as [شناسه شرکت],tbl_company.company_name as [شرکت],CASE (peyment_type) WHEN '1' THEN 'نقدی' ELSE 'پس کرایه' END AS [نوع پرداخت], CASE (transport_type) WHEN '1' THEN 'ورودی' ELSE 'خروجی' END AS [نوع بارنامه],tbl_transport.transport_total_price as [مبلغ بارنامه],tbl_transport.city_id as [کد شهر],tbl_transport.agency_portion as [سهم نمایندگی],tbl_transport.transport_company_portion as [سهم شرکت],tbl_transport.trasport_import_date as [تاریخ ثبت],tbl_transport.transport_weight as [وزن],tbl_transport.transport_price as [کرایه حمل],tbl_transport.transport_description as [توضیحات],tbl_transport.is_city_agency as [آیا نماینده شهرستان است؟],tbl_transport.current_agency_portion_price as [سهم کنونی نماینده شهرستان],tbl_transport.transport_current_max_fix_weight as [حداکثر وزن قیمت ثابت],tbl_transport.transport_current_base_price as [قیمت پایه برای وزن ثابت],tbl_transport.transport_current_addition_price as [قیمت برای هر کیلو بار اضافه],tbl_transport.transport_current_agency_portion as [سهم شرکت برای ارسال شهرستان]  FROM tbl_company INNER JOIN tbl_transport ON tbl_company.company_id = tbl_transport.company_id " + Filter;
 
                 DataTable search_result = BLL.bll_transport.search_in_transport(Query);
                 dgv_transport.DataSource = search_result;
@@ -238,13 +238,6 @@ namespace Transport
         private System.ComponentModel.IContainer components = null;
 
 
-        /// <summary>
-        /// Shared by every main instance. Slots by position: 0 direction, 1 payment, 2 company, 4
-        /// date range, 5 text search. FilterDatagrid joins them in index order and empties them
-        /// after each query, so the array must hold at least six cells.
-        /// </summary>
-        static string[] FilterQuery; //string array for search
-
         public main()
         {
             InitializeComponent();
@@ -355,17 +348,18 @@ namespace Transport
                 {
                     FMessegeBox.FarsiMessegeBox.Show("لطفاً تاریخ ثبت را صحیح وارد کنید", "خطا", FMessegeBox.FMessegeBoxButtons.OK, FMessegeBox.FMessegeBoxIcons.Information);
                     // Nothing is queried, so the grid keeps the rows it already shows.
+                    for (int i = 0; i < FilterQuery.Length; i++) { FilterQuery[i] = string.Empty; }
                     return;
                 }
-                if (CheckArrayCells(FilterQuery, 4))
+                if (CheckArrayCells(FilterQuery, 3))
                 {
                     // Both bounds are inclusive. They go in as quoted text, so the comparison
                     // follows the column's type, and text dates compare character by character.
-                    FilterQuery[4] = " AND trasport_import_date >= '" + txt_import_date_start.Text.Replace("'", "''") + "' AND trasport_import_date <= '" + txt_import_date_end.Text.Replace("'", "''") + "'";
+                    FilterQuery[3] = " AND trasport_import_date >= '" + txt_import_date_start.Text.Replace("'", "''") + "' AND trasport_import_date <= '" + txt_import_date_end.Text.Replace("'", "''") + "'";
                 }
                 else
                 {
-                    FilterQuery[4] = " trasport_import_date >= '" + txt_import_date_start.Text.Replace("'", "''") + "' AND trasport_import_date <= '" + txt_import_date_end.Text.Replace("'", "''") + "'";
+                    FilterQuery[3] = " trasport_import_date >= '" + txt_import_date_start.Text.Replace("'", "''") + "' AND trasport_import_date <= '" + txt_import_date_end.Text.Replace("'", "''") + "'";
                 }
 
 
@@ -375,6 +369,7 @@ namespace Transport
                 if (txt_date_start.Text.Contains("_") || txt_date_end.Text.Contains("_"))
                 {
                     FMessegeBox.FarsiMessegeBox.Show("لطفاً تاریخ را صحیح وارد کنید", "خطا", FMessegeBox.FMessegeBoxButtons.OK, FMessegeBox.FMessegeBoxIcons.Information);
+                    for (int i = 0; i < FilterQuery.Length; i++) { FilterQuery[i] = string.Empty; }
                     return;
                 }
                 if (CheckArrayCells(FilterQuery, 4))

@@ -16,6 +16,10 @@ namespace Transport
     /// </summary>
     public class transport_out : Office2007Form
     {
+        protected string table_name = "tbl_transport_out";
+
+        protected string transport_type = "2";
+
         public transport_out()
         {
             InitializeComponent();
@@ -39,7 +43,7 @@ namespace Transport
 
         private void fillGrid()
         {
-            var dataTable = bll_transport.SelectAllRecord("tbl_transport_out");
+            var dataTable = bll_transport.SelectAllRecord(table_name);
             dgv_transport.DataSource = dataTable;
             // Hidden by position. The panel reads cells 12 and 14–20 directly, so they must stay
             // in the table even while hidden.
@@ -63,8 +67,8 @@ namespace Transport
             clearAllLabels();
             // A quote in the search text is doubled so it stays inside the SQL literal. The same
             // text fills all four LIKE patterns, and % or _ typed by the user still act as LIKE
-            // wildcards. Only rows with transport_type '2' are listed.
-            var value = string.Format(" WHERE (  company_name like '%{0}%' OR transport_number like '%{0}%' OR transport_date like '%{0}%' OR trasport_import_date like '%{0}%' ) AND tbl_transport.transport_type='2'  ", txt_search.Text.Replace("'", "''"));
+            // wildcards. Only rows of this list's transport_type are listed.
+            var value = string.Format(" WHERE (  company_name like '%{0}%' OR transport_number like '%{0}%' OR transport_date like '%{0}%' OR trasport_import_date like '%{0}%' ) AND tbl_transport.transport_type='{1}'  ", txt_search.Text.Replace("'", "''"), transport_type);
             // The column order here fixes the cell indices used in setLabelsContent and
             // CellFormatting: 0 id, 4 company, 7 total price, 9 agency share, 10 company share, 12
             // weight, 17–20 fixed-weight pricing. Reordering the SELECT shifts every one of them.
@@ -145,10 +149,9 @@ namespace Transport
         {
             // ShowDialog blocks until the dialog closes. The form is then reactivated, so a flag
             // set in the meantime triggers the refresh.
-            new transport_out_edit
-            {
-                isUpdateGridRequire = this
-            }.ShowDialog();
+            var form = transport_type == "1" ? new transport_in_edit() : new transport_out_edit();
+            form.isUpdateGridRequire = this;
+            form.ShowDialog();
         }
 
         private void txt_search_TextChanged(object sender, EventArgs e)
@@ -994,7 +997,7 @@ namespace Transport
 
         ButtonX btn_delete;
 
-        ButtonX btn_new;
+        protected ButtonX btn_new;
 
         LabelX labelX18;
 

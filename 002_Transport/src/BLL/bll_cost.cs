@@ -1,13 +1,14 @@
 using System.Data;
+using System.Data.SqlClient;
 using Transport.DAL;
 
 namespace Transport.BLL
 {
     class bll_cost
     {
-        public static bool RunQuery(string SQLQuery)
+        public static bool RunQuery(string SQLQuery, params SqlParameter[] parameters)
         {
-            bool i = dal_commonCrud.RunQuery(SQLQuery);
+            bool i = dal_commonCrud.RunQuery(SQLQuery, parameters);
 
             return i;
         }
@@ -23,9 +24,9 @@ namespace Transport.BLL
             return dal_commonCrud.SelectAllRecords(TableName);
         }
 
-        public static DataTable search_in_cost(string SQLQuery)
+        public static DataTable search_in_cost(string SQLQuery, params SqlParameter[] parameters)
         {
-            DataTable dt = dal_commonCrud.search(SQLQuery);
+            DataTable dt = dal_commonCrud.search(SQLQuery, parameters);
             return dt;
 
         }

@@ -1,4 +1,5 @@
 using System.Data;
+using System.Data.SqlClient;
 using Transport.DAL;
 
 namespace Transport.BLL
@@ -11,9 +12,9 @@ namespace Transport.BLL
             return dal_settings.select_app_setting();
 
         }
-        public static bool RunQuery(string SQLQuery)
+        public static bool RunQuery(string SQLQuery, params SqlParameter[] parameters)
         {
-            bool i = dal_commonCrud.RunQuery(SQLQuery);
+            bool i = dal_commonCrud.RunQuery(SQLQuery, parameters);
 
             return i;
         }

@@ -1,13 +1,14 @@
 using System.Data;
+using System.Data.SqlClient;
 using Transport.DAL;
 
 namespace Transport.BLL
 {
     class bll_transport
     {
-        public static bool RunQuery(string SQLQuery)
+        public static bool RunQuery(string SQLQuery, params SqlParameter[] parameters)
         {
-            bool i = dal_commonCrud.RunQuery(SQLQuery);
+            bool i = dal_commonCrud.RunQuery(SQLQuery, parameters);
 
             return i;
         }

@@ -8,7 +8,7 @@ namespace Transport.DAL
     class dal_commonCrud
     {
 
-        public static bool RunQuery(string SQLQuery)
+        public static bool RunQuery(string SQLQuery, params SqlParameter[] parameters)
         {
             try
             {
@@ -17,6 +17,7 @@ namespace Transport.DAL
                 myInsertCommand.CommandType = CommandType.Text;
                 myInsertCommand.CommandText = SQLQuery;
                 myInsertCommand.Connection = myConnection;
+                myInsertCommand.Parameters.AddRange(parameters);
                 int blah;
                 if (myConnection.State == ConnectionState.Closed)
                 {
@@ -99,12 +100,13 @@ namespace Transport.DAL
             }
         }
 
-        public static DataTable search(string SQLQuery)
+        public static DataTable search(string SQLQuery, params SqlParameter[] parameters)
         {
             try
             {
                 SqlConnection my_connection = new SqlConnection(dal_config.connection_string);
                 SqlCommand my_command = new SqlCommand(SQLQuery, my_connection);
+                my_command.Parameters.AddRange(parameters);
                 SqlDataAdapter my_data_addapter = new SqlDataAdapter(my_command);
                 DataSet my_data_set = new DataSet();
                 my_data_addapter.Fill(my_data_set, "SearchResult");

@@ -45,7 +45,10 @@ namespace Transport.DAL
             int int_sum_of_cost = 0;
             try
             {
-                int_sum_of_cost = Convert.ToInt32(sum_of_cost);
+                if (sum_of_cost != DBNull.Value)
+                {
+                    int_sum_of_cost = Convert.ToInt32(sum_of_cost);
+                }
             }
             catch (InvalidCastException)
             {

@@ -1,0 +1,174 @@
+using DevComponents.DotNetBar;
+using System;
+using System.ComponentModel;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Windows.Forms;
+using TextBoxtest;
+
+namespace Transport
+{
+	public class edit_city : Office2007Form
+	{
+		private IContainer components = null;
+
+		private LabelX lblMessage;
+
+		private LabelX labelX1;
+
+		private ButtonX btn_back;
+
+		private ButtonX btn_save;
+
+		private TxtProNet txt_city_name;
+
+		/// <summary>
+		/// The list that opened this form, or null when opened from masterform. A save sets its
+		/// flag so it reloads its grid when it is activated again.
+		/// </summary>
+		public city isUpdateGridRequire;
+
+		public edit_city()
+		{
+			this.InitializeComponent();
+		}
+
+		private void btn_save_Click(object sender, EventArgs e)
+		{
+			if (this.txt_city_name.Text == "")
+			{
+				this.lblMessage.Text = "لطفاً اطلاعات الزامی را پر کنید";
+				this.lblMessage.ForeColor = Color.Red;
+				return;
+			}
+			bool flag = Transport.BLL.bll_company.RunQuery("INSERT INTO tbl_city(city_name) VALUES(@city_name)", new SqlParameter("@city_name", this.txt_city_name.Text));
+			if (!flag)
+			{
+				this.lblMessage.ForeColor = Color.Red;
+				this.lblMessage.Text = "خطا در ذخیره سازی اطلاعات";
+				return;
+			}
+			this.lblMessage.ForeColor = Color.Green;
+			this.lblMessage.Text = "ذخیره سازی اطلاعات با موفقیت انجام شد";
+			if (this.isUpdateGridRequire != null)
+			{
+				this.isUpdateGridRequire.flag = true;
+			}
+			this.txt_city_name.Text = string.Empty;
+			this.txt_city_name.Focus();
+		}
+
+		private void btn_back_Click(object sender, EventArgs e)
+		{
+			base.Close();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if ((!disposing ? false : this.components != null))
+			{
+				this.components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.lblMessage = new LabelX();
+			this.labelX1 = new LabelX();
+			this.btn_back = new ButtonX();
+			this.btn_save = new ButtonX();
+			this.txt_city_name = new TxtProNet();
+			base.SuspendLayout();
+			this.lblMessage.BackColor = Color.Transparent;
+			this.lblMessage.BackgroundStyle.CornerType = eCornerType.Square;
+			this.lblMessage.Font = new Font("Tahoma", 9f, FontStyle.Regular, GraphicsUnit.Point, 178);
+			this.lblMessage.ForeColor = Color.Red;
+			this.lblMessage.Location = new Point(40, 60);
+			this.lblMessage.Margin = new System.Windows.Forms.Padding(9, 6, 9, 6);
+			this.lblMessage.Name = "lblMessage";
+			this.lblMessage.RightToLeft = RightToLeft.Yes;
+			this.lblMessage.Size = new System.Drawing.Size(254, 21);
+			this.lblMessage.TabIndex = 80;
+			this.labelX1.BackColor = Color.Transparent;
+			this.labelX1.BackgroundStyle.CornerType = eCornerType.Square;
+			this.labelX1.Location = new Point(210, 23);
+			this.labelX1.Margin = new System.Windows.Forms.Padding(9, 6, 9, 6);
+			this.labelX1.Name = "labelX1";
+			this.labelX1.RightToLeft = RightToLeft.Yes;
+			this.labelX1.Size = new System.Drawing.Size(84, 21);
+			this.labelX1.TabIndex = 62;
+			this.labelX1.Text = "نام شهر";
+			this.btn_back.AccessibleRole = AccessibleRole.PushButton;
+			this.btn_back.ColorTable = eButtonColor.OrangeWithBackground;
+			this.btn_back.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.btn_back.Image = Transport.Properties.Resources.arrow_left_icon;
+			this.btn_back.Location = new Point(40, 95);
+			this.btn_back.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
+			this.btn_back.Name = "btn_back";
+			this.btn_back.RightToLeft = RightToLeft.No;
+			this.btn_back.Size = new System.Drawing.Size(125, 55);
+			this.btn_back.Style = eDotNetBarStyle.Metro;
+			this.btn_back.TabIndex = 2;
+			this.btn_back.Text = "برگشت";
+			this.btn_back.Click += new EventHandler(this.btn_back_Click);
+			this.btn_save.AccessibleRole = AccessibleRole.PushButton;
+			this.btn_save.ColorTable = eButtonColor.OrangeWithBackground;
+			this.btn_save.Image = Transport.Properties.Resources.disk_save_yellow_icon;
+			this.btn_save.Location = new Point(169, 95);
+			this.btn_save.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
+			this.btn_save.Name = "btn_save";
+			this.btn_save.RightToLeft = RightToLeft.No;
+			this.btn_save.Size = new System.Drawing.Size(125, 55);
+			this.btn_save.Style = eDotNetBarStyle.Metro;
+			this.btn_save.TabIndex = 1;
+			this.btn_save.Text = "ذخیره";
+			this.btn_save.Click += new EventHandler(this.btn_save_Click);
+			this.txt_city_name.AutoSprator = false;
+			this.txt_city_name.EnterToTab = true;
+			this.txt_city_name.EscToClose = true;
+			this.txt_city_name.FocusBackColor = Color.Yellow;
+			this.txt_city_name.FocusFont = new Font("Tahoma", 9f, FontStyle.Regular, GraphicsUnit.Point, 178);
+			this.txt_city_name.FocusForeColor = Color.FromArgb(64, 64, 64);
+			this.txt_city_name.FocusTextSelect = true;
+			this.txt_city_name.Location = new Point(40, 22);
+			this.txt_city_name.Margin = new System.Windows.Forms.Padding(2);
+			this.txt_city_name.MaxLength = 50;
+			this.txt_city_name.MessageEmptyShowDialog = false;
+			this.txt_city_name.MessegeEmpty = "";
+			this.txt_city_name.MessegeEmptyInFormRight = true;
+			this.txt_city_name.MessegeEmptyShowInForm = false;
+			this.txt_city_name.Name = "txt_city_name";
+			this.txt_city_name.Size = new System.Drawing.Size(159, 22);
+			this.txt_city_name.TabIndex = 0;
+			this.txt_city_name.TypeAllChar = true;
+			this.txt_city_name.TypeDateShamsi = false;
+			this.txt_city_name.TypeEnglishOnly = false;
+			this.txt_city_name.TypeFarsiOnly = false;
+			this.txt_city_name.TypeNumricOnly = false;
+			this.txt_city_name.TypeOtherChar = "";
+			base.AutoScaleDimensions = new System.Drawing.SizeF(7f, 14f);
+			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			base.CancelButton = this.btn_back;
+			this.CaptionFont = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
+			base.ClientSize = new System.Drawing.Size(334, 170);
+			base.Controls.Add(this.txt_city_name);
+			base.Controls.Add(this.btn_back);
+			base.Controls.Add(this.btn_save);
+			base.Controls.Add(this.lblMessage);
+			base.Controls.Add(this.labelX1);
+			base.Font = new Font("Tahoma", 9f, FontStyle.Regular, GraphicsUnit.Point, 178);
+			base.MaximizeBox = false;
+			base.MinimizeBox = false;
+			base.Name = "edit_city";
+			base.RightToLeft = RightToLeft.Yes;
+			base.ShowIcon = false;
+			base.ShowInTaskbar = false;
+			base.StartPosition = FormStartPosition.CenterScreen;
+			this.Text = "شهر";
+			this.TitleText = "شهر";
+			base.ResumeLayout(false);
+			base.PerformLayout();
+		}
+	}
+}
