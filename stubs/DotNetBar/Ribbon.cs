@@ -90,7 +90,8 @@ namespace DevComponents.DotNetBar
     /// <summary>A ribbon button, shown as a Button with its text and image.</summary>
     public class ButtonItem : BaseItem
     {
-        protected readonly Button button = new Button();
+        internal readonly Button button = new Button();
+        private eImagePosition imagePosition = eImagePosition.Top;
 
         public ButtonItem()
         {
@@ -114,18 +115,10 @@ namespace DevComponents.DotNetBar
 
         public eImagePosition ImagePosition
         {
-            get
-            {
-                switch (button.TextImageRelation)
-                {
-                    case TextImageRelation.ImageAboveText: return eImagePosition.Top;
-                    case TextImageRelation.TextAboveImage: return eImagePosition.Bottom;
-                    case TextImageRelation.TextBeforeImage: return eImagePosition.Right;
-                    default: return eImagePosition.Left;
-                }
-            }
+            get { return imagePosition; }
             set
             {
+                imagePosition = value;
                 button.TextImageRelation = value == eImagePosition.Top ? TextImageRelation.ImageAboveText
                     : value == eImagePosition.Bottom ? TextImageRelation.TextAboveImage
                     : value == eImagePosition.Right ? TextImageRelation.TextBeforeImage : TextImageRelation.ImageBeforeText;
