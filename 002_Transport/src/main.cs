@@ -281,6 +281,9 @@ namespace Transport
             lbl_company.Text = "-";
             lbl_date.Text = "-";
             lbl_sum_kish_agency.Text = "0";
+            sahmekish.Text = "0";
+            sahmetehran.Text = "0";
+            mandeh.Text = "0";
 
         }
         private void FilterDatagrid()

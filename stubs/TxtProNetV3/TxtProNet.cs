@@ -4,7 +4,7 @@
 // - TypeNumricOnly takes digits (Persian digits become 0-9) and the characters of TypeOtherChar;
 // - AutoSprator groups the digits with ',' as they are typed; TextValue is the text without ',';
 // - TypeDateShamsi fills the "13__/__/__" mask: each digit replaces the next '_', Backspace puts
-//   the last one back;
+//   the last one back; typing over the whole text starts a new date at the year's first digit;
 // - EnterToTab moves the focus on with Enter, EscToClose closes the form with Esc;
 // - FocusBackColor, FocusForeColor and FocusFont apply while the box has the focus, and
 //   FocusTextSelect selects the text on entering.
@@ -16,7 +16,7 @@ namespace TextBoxtest
 {
     public class TxtProNet : TextBox
     {
-        private const string DateMask = "13__/__/__";
+        private const string DateMask = "____/__/__";
         private Color normalBackColor;
         private Color normalForeColor;
         private Font normalFont;
@@ -112,7 +112,7 @@ namespace TextBoxtest
             {
                 e.Handled = true;
                 // A whole selection (as on entering with FocusTextSelect) is typed over from the mask.
-                string text = Text.Length == DateMask.Length && Text.StartsWith("13") && SelectionLength < Text.Length ? Text : DateMask;
+                string text = Text.Length == DateMask.Length && Text[4] == '/' && Text[7] == '/' && SelectionLength < Text.Length ? Text : DateMask;
                 if (char.IsDigit(c))
                 {
                     int next = text.IndexOf('_');
@@ -129,7 +129,7 @@ namespace TextBoxtest
                     {
                         last--;
                     }
-                    if (last >= 2)
+                    if (last >= 0)
                     {
                         Text = text.Substring(0, last) + '_' + text.Substring(last + 1);
                         SelectionStart = last;
