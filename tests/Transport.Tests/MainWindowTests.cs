@@ -34,7 +34,9 @@ namespace Transport.Tests
             var calendar = new System.Globalization.PersianCalendar();
             string today = calendar.GetYear(DateTime.Now) + "/" + calendar.GetMonth(DateTime.Now).ToString("D2") + "/" + calendar.GetDayOfMonth(DateTime.Now).ToString("D2");
             Assert.That(Ui.Field<Control>(form, "lbl_shamsiDate").Text, Does.Contain(today));
-            Assert.That(Ui.Field<Control>(form, "ribbonControl1").Visible, Is.True);
+            Ui.Click(Ui.Field<object>(form, "ribbonTabItem4"));
+            Assert.That(Ui.Field<Control>(form, "ribbonPanel4").Visible, Is.True);
+            Assert.That(Ui.Field<Control>(form, "ribbonPanel1").Visible, Is.False);
             Assert.That(Ui.Field<Control>(form, "img_transport_in").Visible, Is.True);
             Assert.That(Ui.Field<Control>(form, "lbl_transport_in").Text, Does.Contain("ورودی"));
         }
