@@ -9,11 +9,11 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar.Controls
 {
-    public enum eClockStyles { Style1, Style2, Custom }
+    public enum eClockStyles { Custom }
 
-    public enum eBrushTypes { Solid, Linear, Centered, Reflected }
+    public enum eBrushTypes { Solid, Linear }
 
-    public enum eHandStyles { Style1, Style2, Style3 }
+    public enum eHandStyles { Style2 }
 
     /// <summary>A fill (Color1, to Color2 for a Linear brush) and a border.</summary>
     public class ColorData

@@ -8,17 +8,17 @@ using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
-    public enum eCornerType { Inherit, Square, Rounded, Diagonal }
+    public enum eCornerType { Square, Rounded }
 
-    public enum eDotNetBarStyle { Office2000, OfficeXP, Office2003, VS2005, Office2007, Office2010, Windows7, Metro, StyleManagerControlled }
+    public enum eDotNetBarStyle { Office2007, Metro, StyleManagerControlled }
 
-    public enum eButtonColor { Flat, Blue, BlueWithBackground, Magenta, MagentaWithBackground, Orange, OrangeWithBackground, Office2007WithBackground }
+    public enum eButtonColor { Flat, OrangeWithBackground }
 
-    public enum eColorSchemePart { None, PanelBackground, PanelBackground2, PanelBorder, PanelText }
+    public enum eColorSchemePart { PanelBackground, PanelBackground2, PanelBorder, PanelText }
 
-    public enum eStyleBorderType { None, Solid, Dash, Dot, Double }
+    public enum eStyleBorderType { Solid }
 
-    public enum eStyleTextAlignment { Near, Center, Far }
+    public enum eStyleTextAlignment { Near, Center }
 
     public enum eImagePosition { Left, Right, Top, Bottom }
 
