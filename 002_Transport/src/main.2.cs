@@ -15,19 +15,19 @@ namespace Transport
         {
             if (dgv_transport.Rows.Count>0) {
             edit_trasport.transport_id = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[0].Value.ToString();
-            edit_trasport.transport_type = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[1].Value.ToString();
-            edit_trasport.peyment_type = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[2].Value.ToString();
+            edit_trasport.transport_type = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[6].Value.ToString();
+            edit_trasport.peyment_type = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[5].Value.ToString();
             edit_trasport.company_id = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[3].Value.ToString();
-            edit_trasport.city_id = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[5].Value.ToString();
-            edit_trasport.transport_number = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[7].Value.ToString();
-            edit_trasport.transport_date = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[8].Value.ToString();
-            edit_trasport.transport_weight = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[9].Value.ToString();
-            edit_trasport.transport_total_price = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[10].Value.ToString();
-            edit_trasport.transport_price = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[11].Value.ToString();
-            edit_trasport.agency_portion = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[12].Value.ToString();
-            edit_trasport.description = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[13].Value.ToString();
+            edit_trasport.city_id = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[8].Value.ToString();
+            edit_trasport.transport_number = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[2].Value.ToString();
+            edit_trasport.transport_date = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[1].Value.ToString();
+            edit_trasport.transport_weight = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[12].Value.ToString();
+            edit_trasport.transport_total_price = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[7].Value.ToString();
+            edit_trasport.transport_price = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[13].Value.ToString();
+            edit_trasport.agency_portion = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[9].Value.ToString();
+            edit_trasport.description = dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[14].Value.ToString();
             // Any value other than "1", including an empty cell, is stored as "0".
-            if (dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[14].Value.ToString()=="1") {
+            if (dgv_transport.Rows[dgv_transport.CurrentRow.Index].Cells[15].Value.ToString()=="1") {
                 edit_trasport.is_city_agency = "1";
             } else {
                 edit_trasport.is_city_agency = "0";
@@ -45,15 +45,15 @@ namespace Transport
             if (dgv_transport.Rows.Count > 0)
             {
 
-                int total_price = 0;
+                long total_price = 0;
                 double transport_weight = 0;
                 int transport_in_count = 0;
                 int transport_out_count = 0;
                 int peyment_pre_count = 0;
                 int peyment_next_count = 0;
                 int rows_count = dgv_transport.Rows.Count;
-                int total_transport_debt = 0;
-                int total_transport_remain = 0;
+                long total_transport_debt = 0;
+                long total_transport_remain = 0;
 
                 for (int i = 0; i < dgv_transport.Rows.Count; i++)
                 {
@@ -125,10 +125,10 @@ namespace Transport
             int year = pc.GetYear(DateTime.Now);
             int month = pc.GetMonth(DateTime.Now);
             int day = pc.GetDayOfMonth(DateTime.Now);
-            string time = DateTime.Now.ToString("hh-mm-ss"); ;
+            string time = DateTime.Now.ToString("HH-mm-ss"); ;
             // Parts are joined with hyphens because the result becomes part of a backup file name.
-            // Month and day are not zero-padded and hh is a 12-hour clock, so month 3, day 5 at
-            // 14:04:05 gives year-3-5-02-04-05.
+            // Month and day are not zero-padded and HH is a 24-hour clock, so month 3, day 5 at
+            // 14:04:05 gives year-3-5-14-04-05.
             string final_datetime = year + "-" + month + "-" + day + "-" + time;
             return final_datetime;
         }

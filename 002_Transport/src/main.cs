@@ -54,6 +54,8 @@ namespace Transport
 
                 DataTable search_result = BLL.bll_transport.search_in_transport(Query);
                 dgv_transport.DataSource = search_result;
+                // The new source brings every column back, so fillGrid's hidden ones are hidden again.
+                foreach (int i in new[] { 0, 3, 8, 12, 13, 14, 15, 16, 17, 18, 19, 20 }) { dgv_transport.Columns[i].Visible = false; }
                 //calculate
                 CalculateEveryThings();
             }
@@ -437,6 +439,7 @@ namespace Transport
 
             string Query = MainFilter1 + MainFilter2;
             dgv_transport.DataSource = BLL.bll_transport.search_in_transport(Query);
+            foreach (int i in new[] { 0, 3, 8, 12, 13, 14, 15, 16, 17, 18, 19, 20 }) { dgv_transport.Columns[i].Visible = false; }
             // The array is static, so it is emptied here. Otherwise the next call would still see
             // this call's clauses and add AND, or keep filters whose options are no longer
             // checked.

@@ -101,9 +101,8 @@ namespace Transport
             int year = calendar.GetYear(DateTime.Now);
             int month = calendar.GetMonth(DateTime.Now);
             int day = calendar.GetDayOfMonth(DateTime.Now);
-            // "hh" is the 12-hour hour with no AM/PM marker, so 9 a.m. and 9 p.m. give the same
-            // text.
-            string str4 = DateTime.Now.ToString("hh-mm-ss");
+            // "HH" is the 24-hour hour, so 9 a.m. and 9 p.m. give different text.
+            string str4 = DateTime.Now.ToString("HH-mm-ss");
             return (year.ToString() + "-" + month.ToString() + "-" + day.ToString() + "-" + str4);
         }
 

@@ -75,6 +75,8 @@ namespace Transport
             var query = "SELECT tbl_transport.transport_id as [شناسه],tbl_transport.transport_date as [تاریخ بارنامه],tbl_transport.transport_number as [شماره بارنامه],tbl_transport.company_id as [شناسه شرکت],tbl_company.company_name as [شرکت],CASE (peyment_type) WHEN '1' THEN 'نقدی' ELSE 'پس کرایه' END AS [نوع پرداخت],CASE (transport_type) WHEN '1' THEN 'ورودی' ELSE 'خروجی' END  as [نوع بارنامه],tbl_transport.transport_total_price as [مبلغ بارنامه],tbl_transport.city_id as [کد شهر],tbl_transport.agency_portion as [سهم نمایندگی],tbl_transport.transport_company_portion as [سهم شرکت],tbl_transport.trasport_import_date as [تاریخ ثبت],tbl_transport.transport_weight as [وزن],tbl_transport.transport_price as [کرایه حمل],tbl_transport.transport_description as [توضیحات],tbl_transport.is_city_agency as [آیا نماینده شهرستان است؟],tbl_transport.current_agency_portion_price as [سهم کنونی نماینده شهرستان],tbl_transport.transport_current_max_fix_weight as [حداکثر وزن قیمت ثابت],tbl_transport.transport_current_base_price as [قیمت پایه برای وزن ثابت],tbl_transport.transport_current_addition_price as [قیمت برای هر کیلو بار اضافه],tbl_transport.transport_current_agency_portion as [سهم شرکت برای ارسال شهرستان]  FROM tbl_company INNER JOIN tbl_transport ON tbl_company.company_id = tbl_transport.company_id " + value;
             var dataTable = bll_transport.search_in_transport(query);
             dgv_transport.DataSource = dataTable;
+            // The new source brings every column back, so fillGrid's hidden ones are hidden again.
+            foreach (int i in new[] { 0, 3, 8, 12, 13, 14, 15, 16, 17, 18, 19, 20 }) { dgv_transport.Columns[i].Visible = false; }
             special_class.setRowNumber(dgv_transport);
         }
 

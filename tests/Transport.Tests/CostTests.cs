@@ -134,6 +134,7 @@ namespace Transport.Tests
             Assert.That(Message(list).ForeColor, Is.EqualTo(Color.Red));
             Assert.That(Message(list).Text, Does.Contain("استفاده"));
             Assert.That(Harness.Sql("SELECT COUNT(*) FROM tbl_cost_group"), Is.EqualTo(1));
+            Assert.That(BLL.bll_cost_group.checkRecordExist("tbl_cost_group", "cost_group_name", "اداری"), Is.True);
         }
 
         [Test]
@@ -234,6 +235,8 @@ namespace Transport.Tests
 
             Range(list, "1403/01/10", "1403/02/10");
             Assert.That(report(), Is.EqualTo(new[] { "3,000", "800", "2,200", "از 1403/01/10 تا 1403/02/10", "همه گروه ها", "2" }));
+            Range(list, "1403/05/01", "1403/05/31");
+            Assert.That(report(), Is.EqualTo(new[] { "4,000", "0", "4,000", "از 1403/05/01 تا 1403/05/31", "همه گروه ها", "0" }));
             Ui.Field<RadioButton>(list, "rdo_date_all").Checked = true;
             Assert.That(report(), Is.EqualTo(new[] { "7,000", "850", "6,150", "همه تاریخ ها", "همه گروه ها", "3" }));
         }

@@ -104,6 +104,29 @@ namespace Transport.Tests
             DataGridViewRow row = Ui.Field<DataGridView>(screen, "dgv_transport").Rows.Cast<DataGridViewRow>().Single();
             Assert.That(new[] { row.Cells[5].Value, row.Cells[6].Value }, Is.EqualTo(new[] { "نقدی", "ورودی" }));
             Assert.That(Totals().Take(5), Is.EqualTo(new[] { "1", "1", "0", "1", "0" }));
+            System.Data.DataRow found = DAL.dal_commonCrud.SelectAllRecords("tbl_transport_fast_search", "R1").Rows.Cast<System.Data.DataRow>().Single();
+            Assert.That(new[] { found["transport_number"], found["transport_type"], found["peyment_type"] }, Is.EqualTo(new[] { "R1", "ورودی", "نقدی" }));
+        }
+
+        [Test]
+        public void Totals_PastTheIntRange_AreNotWrapped()
+        {
+            int c = WaybillTests.AddCompany("البرز");
+            WaybillTests.AddWaybill(c, "1", "1", "R4", "1403/04/10", 1, 2000000000, 1000, 800, "1403/04/11");
+            WaybillTests.AddWaybill(c, "1", "1", "R5", "1403/04/10", 1, 2000000000, 1000, 800, "1403/04/11");
+            Filter();
+            Assert.That(Totals().Skip(6), Is.EqualTo(new[] { "4,000,021,000", "6,850", "4,000,013,250", "-4,000,006,400" }));
+        }
+
+        [Test]
+        public void SelectedRow_FillsTheEditProperties()
+        {
+            var grid = Ui.Field<DataGridView>(screen, "dgv_transport");
+            grid.CurrentCell = grid.Rows[1].Cells[2];
+            screen.Fill_EditTransport_Properties();
+            Assert.That(new[] { edit_trasport.transport_type, edit_trasport.peyment_type, edit_trasport.transport_number, edit_trasport.transport_date, edit_trasport.transport_weight, edit_trasport.transport_total_price, edit_trasport.transport_price, edit_trasport.agency_portion, edit_trasport.is_city_agency },
+                Is.EqualTo(new[] { "خروجی", "پس کرایه", "R2", "1403/02/10", "25", "10000", "2750", "2750", "0" }));
+            Assert.That(edit_trasport.city_id, Is.EqualTo(grid.Rows[1].Cells[8].Value.ToString()));
         }
 
         [Test]

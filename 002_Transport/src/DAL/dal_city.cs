@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Windows.Forms;
 
 namespace Transport.DAL
 {
@@ -24,8 +25,9 @@ namespace Transport.DAL
                 myDataAdapter.Fill(myDataSet, "CityTable");
                 return myDataSet.Tables[0];
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                MessageBox.Show(e.ToString());
                 return null;
             }
         }

@@ -10,9 +10,9 @@ namespace Transport.DAL
 
         public static bool RunQuery(string SQLQuery, params SqlParameter[] parameters)
         {
+            SqlConnection myConnection = new SqlConnection(dal_config.connection_string);
             try
             {
-                SqlConnection myConnection = new SqlConnection(dal_config.connection_string);
                 SqlCommand myInsertCommand = new SqlCommand();
                 myInsertCommand.CommandType = CommandType.Text;
                 myInsertCommand.CommandText = SQLQuery;
@@ -24,10 +24,6 @@ namespace Transport.DAL
                     myConnection.Open();
                 }
                 blah = myInsertCommand.ExecuteNonQuery();
-                if (myConnection.State == ConnectionState.Open)
-                {
-                    myConnection.Close();
-                }
                 if (blah > 0)
                 {
                     return true;
@@ -42,9 +38,16 @@ namespace Transport.DAL
                 MessageBox.Show(e.ToString());
                 return false;
             }
+            finally
+            {
+                if (myConnection.State == ConnectionState.Open)
+                {
+                    myConnection.Close();
+                }
+            }
         }
 
-        public static DataTable SelectAllRecords(string TableName)
+        public static DataTable SelectAllRecords(string TableName, string SearchText = "")
         {
             string SQLQuery = "";
             if (TableName == "tbl_transport_in")
@@ -61,9 +64,9 @@ namespace Transport.DAL
             }
             if (TableName == "tbl_transport_fast_search")
             {
-                SQLQuery = "SELECT transport_id, (transport_type) WHEN '1' THEN 'ورودی' ELSE 'خروجی' END as transport_type, CASE (peyment_type) WHEN '1' THEN 'نقدی' ELSE 'پس کرایه' END AS peyment_type,tbl_transport.company_id,company_name,tbl_city.city_id,tbl_city.city_name,transport_number,transport_date,transport_weight,transport_total_price,transport_price,agency_portion,transport_description,is_city_agency,current_agency_portion_price FROM (tbl_transport LEFT JOIN tbl_company ON tbl_company.company_id = tbl_transport.company_id) LEFT JOIN tbl_city ON  tbl_city.city_id = tbl_transport.city_id ";
+                SQLQuery = "SELECT transport_id, CASE (transport_type) WHEN '1' THEN 'ورودی' ELSE 'خروجی' END as transport_type, CASE (peyment_type) WHEN '1' THEN 'نقدی' ELSE 'پس کرایه' END AS peyment_type,tbl_transport.company_id,company_name,tbl_city.city_id,tbl_city.city_name,transport_number,transport_date,transport_weight,transport_total_price,transport_price,agency_portion,transport_description,is_city_agency,current_agency_portion_price FROM (tbl_transport LEFT JOIN tbl_company ON tbl_company.company_id = tbl_transport.company_id) LEFT JOIN tbl_city ON  tbl_city.city_id = tbl_transport.city_id ";
 
-                SQLQuery += " WHERE transport_id like N'%{0}%' OR transport_type like N'%{0}%' OR peyment_type like N'%{0}%' OR company_name like N'%{0}%' OR transport_number like N'%{0}%' OR transport_date like N'%{0}%' OR transport_weight like N'%{0}%' OR transport_total_price like N'%{0}%' OR transport_price like N'%{0}%' OR agency_portion like N'%{0}%' OR transport_description like N'%{0}%'";
+                SQLQuery += " WHERE transport_id like @search OR transport_type like @search OR peyment_type like @search OR company_name like @search OR transport_number like @search OR transport_date like @search OR transport_weight like @search OR transport_total_price like @search OR transport_price like @search OR agency_portion like @search OR transport_description like @search";
             }
             if (TableName == "tbl_company")
             {
@@ -88,6 +91,7 @@ namespace Transport.DAL
                 myCommand.CommandType = CommandType.Text;
                 myCommand.CommandText = SQLQuery;
                 myCommand.Connection = myConnection;
+                myCommand.Parameters.AddWithValue("@search", "%" + SearchText + "%");
                 SqlDataAdapter myDataAdapter = new SqlDataAdapter(myCommand);
                 DataSet myDataSet = new DataSet();
                 myDataAdapter.Fill(myDataSet, "ExportedTable");
@@ -121,9 +125,10 @@ namespace Transport.DAL
         
         public static bool checkRecordExists(string targetTable, string fieldName, string fieldValue)
         {
-            string SQLQuery = string.Format("SELECT * FROM {0} Where {1}={2}", targetTable, fieldName, fieldValue);
+            string SQLQuery = string.Format("SELECT * FROM {0} Where {1}=@fieldValue", targetTable, fieldName);
             SqlConnection my_connection = new SqlConnection(dal_config.connection_string);
             SqlCommand my_command = new SqlCommand(SQLQuery, my_connection);
+            my_command.Parameters.AddWithValue("@fieldValue", fieldValue);
             SqlDataAdapter my_data_addapter = new SqlDataAdapter(my_command);
             DataSet my_data_set = new DataSet();
             my_data_addapter.Fill(my_data_set, "SearchResult");

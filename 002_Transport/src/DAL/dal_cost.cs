@@ -37,10 +37,17 @@ namespace Transport.DAL
             {
                 SqlConn.Open();
             }
-            object sum_of_cost = SqlCom.ExecuteScalar();
-            if (SqlConn.State != ConnectionState.Closed)
+            object sum_of_cost;
+            try
             {
-                SqlConn.Close();
+                sum_of_cost = SqlCom.ExecuteScalar();
+            }
+            finally
+            {
+                if (SqlConn.State != ConnectionState.Closed)
+                {
+                    SqlConn.Close();
+                }
             }
             int int_sum_of_cost = 0;
             try

@@ -48,7 +48,17 @@ namespace Transport.DAL
 
             int result = 0;
             object val;
-            val = cmd.ExecuteScalar();
+            try
+            {
+                val = cmd.ExecuteScalar();
+            }
+            finally
+            {
+                if (con.State != System.Data.ConnectionState.Closed)
+                {
+                    con.Close();
+                }
+            }
             // SUM over no matching rows yields NULL, which arrives as DBNull, so zero is returned.
             if (val != null && val != DBNull.Value)
             {
@@ -58,10 +68,6 @@ namespace Transport.DAL
 
                 }
                 catch (InvalidCastException) { result = 0; }
-            }
-            if (con.State != System.Data.ConnectionState.Closed)
-            {
-                con.Close();
             }
           
             return result;
