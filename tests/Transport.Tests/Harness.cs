@@ -39,7 +39,7 @@ namespace Transport.Tests
             string dll = Directory.GetFiles(Path.Combine(root, "stubs", "SqlServer", "bin"), "SqlServer.dll", SearchOption.AllDirectories).First();
             string port = new SqlConnectionStringBuilder(ConfigurationManager.AppSettings["TransportConnectionString"]).DataSource.Split(',')[1];
             File.Delete(DatabaseFile);
-            var info = new ProcessStartInfo("dotnet", string.Format("\"{0}\" --port {1} --db \"{2}\" --schema \"{3}\"", dll, port, DatabaseFile, Path.Combine(root, "002_Transport", "database", "transportdb.sql")));
+            var info = new ProcessStartInfo("dotnet", string.Format("\"{0}\" --port {1} --db \"{2}\" --schema \"{3}\"", dll, port, DatabaseFile, Path.Combine(root, "Transport", "database", "transportdb.sql")));
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
             server = Process.Start(info);
