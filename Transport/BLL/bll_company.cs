@@ -8,14 +8,12 @@ namespace Transport.BLL
     {
         public static DataTable SelectCompanyList()
         {
-            DataTable dt = dal_company.CompanyList();
-            return dt;
+            return dal_company.CompanyList();
         }
 
         public static DataTable SelectCityList()
         {
-            DataTable dt = dal_city.CityList();
-            return dt;
+            return dal_city.CityList();
         }
 
         public static DataTable SelectAllRecord(string TableName)
@@ -25,15 +23,12 @@ namespace Transport.BLL
 
         public static DataTable search_in_company(string SQLQuery, params SqlParameter[] parameters)
         {
-            DataTable dt = dal_commonCrud.search(SQLQuery, parameters);
-            return dt;
+            return dal_commonCrud.search(SQLQuery, parameters);
         }
 
         public static bool RunQuery(string SQLQuery, params SqlParameter[] parameters)
         {
-            bool i = dal_commonCrud.RunQuery(SQLQuery, parameters);
-
-            return i;
+            return dal_commonCrud.RunQuery(SQLQuery, parameters);
         }
     }
 }

@@ -8,15 +8,12 @@ namespace Transport.BLL
     {
         public static bool RunQuery(string SQLQuery, params SqlParameter[] parameters)
         {
-            bool i = dal_commonCrud.RunQuery(SQLQuery, parameters);
-
-            return i;
+            return dal_commonCrud.RunQuery(SQLQuery, parameters);
         }
 
         public static DataTable SelectCostGroupList()
         {
-            DataTable dt = dal_cost_group.CostGroupList();
-            return dt;
+            return dal_cost_group.CostGroupList();
         }
 
         public static DataTable SelectAllRecord(string TableName)
@@ -26,15 +23,13 @@ namespace Transport.BLL
 
         public static DataTable search_in_cost(string SQLQuery, params SqlParameter[] parameters)
         {
-            DataTable dt = dal_commonCrud.search(SQLQuery, parameters);
-            return dt;
+            return dal_commonCrud.search(SQLQuery, parameters);
 
         }
 
          public static int SumOfCost(string start_date, string end_date, bool is_all_date)
         {
-            int i = dal_cost.SumOfCost(start_date, end_date, is_all_date);
-            return i;
+            return dal_cost.SumOfCost(start_date, end_date, is_all_date);
         }
     }
 }

@@ -11,24 +11,20 @@ namespace Transport.BLL
             return dal_commonCrud.SelectAllRecords(TableName);
         }
 
-         public static DataTable search_in_company(string SQLQuery)
+         public static DataTable search_in_cost_group(string SQLQuery)
         {
-            DataTable dt = dal_commonCrud.search(SQLQuery);
-            return dt;
+            return dal_commonCrud.search(SQLQuery);
 
         }
 
          public static bool RunQuery(string SQLQuery, params SqlParameter[] parameters)
          {
-             bool i = dal_commonCrud.RunQuery(SQLQuery, parameters);
-
-             return i;
+             return dal_commonCrud.RunQuery(SQLQuery, parameters);
          }
 
          public static bool checkRecordExist(string tableName, string fieldName, string fieldValue)
         {
-            bool b = dal_commonCrud.checkRecordExists(tableName, fieldName, fieldValue);
-            return b;
+            return dal_commonCrud.checkRecordExists(tableName, fieldName, fieldValue);
         }
     }
 }

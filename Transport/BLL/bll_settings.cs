@@ -14,9 +14,7 @@ namespace Transport.BLL
         }
         public static bool RunQuery(string SQLQuery, params SqlParameter[] parameters)
         {
-            bool i = dal_commonCrud.RunQuery(SQLQuery, parameters);
-
-            return i;
+            return dal_commonCrud.RunQuery(SQLQuery, parameters);
         }
     }
 }

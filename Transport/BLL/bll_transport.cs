@@ -8,9 +8,7 @@ namespace Transport.BLL
     {
         public static bool RunQuery(string SQLQuery, params SqlParameter[] parameters)
         {
-            bool i = dal_commonCrud.RunQuery(SQLQuery, parameters);
-
-            return i;
+            return dal_commonCrud.RunQuery(SQLQuery, parameters);
         }
 
         public static DataTable SelectAllRecord(string TableName)
@@ -20,14 +18,12 @@ namespace Transport.BLL
 
         public static DataTable search_in_transport(string SQLQuery)
         {
-            DataTable dt = dal_commonCrud.search(SQLQuery);
-            return dt;
+            return dal_commonCrud.search(SQLQuery);
 
         }
         public static int SumOfTransport(string start_date, string end_date, bool is_all_date)
         {
-            int i = dal_transport.SumOfTransport(start_date, end_date, is_all_date);
-            return i;
+            return dal_transport.SumOfTransport(start_date, end_date, is_all_date);
         }
         
     }

@@ -13,18 +13,18 @@ namespace Transport.DAL
             SqlConnection myConnection = new SqlConnection(dal_config.connection_string);
             try
             {
-                SqlCommand myInsertCommand = new SqlCommand();
-                myInsertCommand.CommandType = CommandType.Text;
-                myInsertCommand.CommandText = SQLQuery;
-                myInsertCommand.Connection = myConnection;
-                myInsertCommand.Parameters.AddRange(parameters);
-                int blah;
+                SqlCommand myCommand = new SqlCommand();
+                myCommand.CommandType = CommandType.Text;
+                myCommand.CommandText = SQLQuery;
+                myCommand.Connection = myConnection;
+                myCommand.Parameters.AddRange(parameters);
+                int affectedRows;
                 if (myConnection.State == ConnectionState.Closed)
                 {
                     myConnection.Open();
                 }
-                blah = myInsertCommand.ExecuteNonQuery();
-                if (blah > 0)
+                affectedRows = myCommand.ExecuteNonQuery();
+                if (affectedRows > 0)
                 {
                     return true;
                 }
@@ -111,9 +111,9 @@ namespace Transport.DAL
                 SqlConnection my_connection = new SqlConnection(dal_config.connection_string);
                 SqlCommand my_command = new SqlCommand(SQLQuery, my_connection);
                 my_command.Parameters.AddRange(parameters);
-                SqlDataAdapter my_data_addapter = new SqlDataAdapter(my_command);
+                SqlDataAdapter my_data_adapter = new SqlDataAdapter(my_command);
                 DataSet my_data_set = new DataSet();
-                my_data_addapter.Fill(my_data_set, "SearchResult");
+                my_data_adapter.Fill(my_data_set, "SearchResult");
                 return my_data_set.Tables[0];
             }
             catch (Exception e)
@@ -129,9 +129,9 @@ namespace Transport.DAL
             SqlConnection my_connection = new SqlConnection(dal_config.connection_string);
             SqlCommand my_command = new SqlCommand(SQLQuery, my_connection);
             my_command.Parameters.AddWithValue("@fieldValue", fieldValue);
-            SqlDataAdapter my_data_addapter = new SqlDataAdapter(my_command);
+            SqlDataAdapter my_data_adapter = new SqlDataAdapter(my_command);
             DataSet my_data_set = new DataSet();
-            my_data_addapter.Fill(my_data_set, "SearchResult");
+            my_data_adapter.Fill(my_data_set, "SearchResult");
             if (my_data_set.Tables["SearchResult"].Rows.Count > 0)
             {
                 return true;

@@ -24,7 +24,7 @@ namespace Transport.DAL
             string SQLQuery = "";
             if (is_all_date)
             {
-                SQLQuery = string.Format("SELECT SUM(cost_price) FROM tbl_cost ");
+                SQLQuery = "SELECT SUM(cost_price) FROM tbl_cost ";
             }
             else
             {

@@ -5,7 +5,6 @@ namespace Transport.DAL
 {
     class dal_transport
     {
-        #region Dal
         /// <summary>
         /// Returns the sum of the agency portion of transports, for all dates or for the given date range
         /// </summary>
@@ -24,9 +23,9 @@ namespace Transport.DAL
 
             string sql = "";
             // When true, start_date and end_date are ignored and no parameters are added.
-            if (is_all_date == true)
+            if (is_all_date)
             {
-                sql = string.Format(@"SELECT SUM(agency_portion) FROM tbl_transport");
+                sql = "SELECT SUM(agency_portion) FROM tbl_transport";
             }
             else
             {
@@ -72,7 +71,6 @@ namespace Transport.DAL
           
             return result;
         }
-        #endregion 
 
     }
 }
