@@ -102,8 +102,8 @@ namespace Transport
             int month = calendar.GetMonth(DateTime.Now);
             int day = calendar.GetDayOfMonth(DateTime.Now);
             // "HH" is the 24-hour hour, so 9 a.m. and 9 p.m. give different text.
-            string str4 = DateTime.Now.ToString("HH-mm-ss");
-            return (year.ToString() + "-" + month.ToString() + "-" + day.ToString() + "-" + str4);
+            string time = DateTime.Now.ToString("HH-mm-ss");
+            return (year.ToString() + "-" + month.ToString() + "-" + day.ToString() + "-" + time);
         }
 
         /// <summary>
@@ -116,38 +116,38 @@ namespace Transport
             int year = calendar.GetYear(DateTime.Now);
             int month = calendar.GetMonth(DateTime.Now);
             int day = calendar.GetDayOfMonth(DateTime.Now);
-            string str4 = "";
+            string dayName = "";
             switch (DateTime.Now.DayOfWeek)
             {
                 case DayOfWeek.Sunday:
-                    str4 = " یکشنبه ";
+                    dayName = " یکشنبه ";
                     break;
 
                 case DayOfWeek.Monday:
-                    str4 = " دوشنبه ";
+                    dayName = " دوشنبه ";
                     break;
 
                 case DayOfWeek.Tuesday:
-                    str4 = " سه شنبه ";
+                    dayName = " سه شنبه ";
                     break;
 
                 case DayOfWeek.Wednesday:
-                    str4 = " چهارشنبه ";
+                    dayName = " چهارشنبه ";
                     break;
 
                 case DayOfWeek.Thursday:
-                    str4 = " پنج شنبه ";
+                    dayName = " پنج شنبه ";
                     break;
 
                 case DayOfWeek.Friday:
-                    str4 = " جمـــعه ";
+                    dayName = " جمـــعه ";
                     break;
 
                 case DayOfWeek.Saturday:
-                    str4 = " شنبه ";
+                    dayName = " شنبه ";
                     break;
             }
-            return (" امـــــروز   " + str4 + "  " + year.ToString() + "/" + month.ToString("D2") + "/" + day.ToString("D2"));
+            return (" امـــــروز   " + dayName + "  " + year.ToString() + "/" + month.ToString("D2") + "/" + day.ToString("D2"));
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace Transport
         /// </summary>
         public static void Backup()
         {
-            string navar;
+            string backupFolder;
             string sourceFileName = Application.StartupPath + @"\transportdb.mdb";
             string destFileName = "";
             // Row 0, column 2 of the settings table holds the backup folder; only the first row is
@@ -166,17 +166,17 @@ namespace Transport
             // below reports it.
             if (dataTable.Rows.Count > 0)
             {
-                navar = dataTable.Rows[0].ItemArray[2].ToString();
+                backupFolder = dataTable.Rows[0].ItemArray[2].ToString();
                 // An empty folder setting falls back to the C drive root; the result then mixes
                 // separators, as in "c:/\transportdb-1402-5-3-09-05-07.mdb", which Windows
                 // accepts.
-                if (navar == "")
+                if (backupFolder == "")
                 {
                     destFileName = "c:/";
                 }
                 else
                 {
-                    destFileName = navar;
+                    destFileName = backupFolder;
                 }
                 // Example: folder D:\bak at 09:05:07 on 1402/5/3 gives
                 // D:\bak\transportdb-1402-5-3-09-05-07.mdb.
@@ -198,10 +198,7 @@ namespace Transport
         private void button1_Click(object sender, EventArgs e) =>
             new cost_group().ShowDialog();
 
-        /// <summary>
-        /// Wired to btn_settings in InitializeComponent despite its name.
-        /// </summary>
-        private void buttonItem15_Click(object sender, EventArgs e) =>
+        private void btn_settings_Click(object sender, EventArgs e) =>
             new settings().ShowDialog();
 
         private void btn_about_Click(object sender, EventArgs e)
@@ -316,17 +313,17 @@ namespace Transport
         private void InitializeComponent()
         {
             DevComponents.DotNetBar.Controls.ClockStyleData clockStyleData = new DevComponents.DotNetBar.Controls.ClockStyleData();
-            DevComponents.DotNetBar.Controls.ColorData borderColor = new DevComponents.DotNetBar.Controls.ColorData();
-            DevComponents.DotNetBar.Controls.ColorData data2 = new DevComponents.DotNetBar.Controls.ColorData();
-            DevComponents.DotNetBar.Controls.ColorData second = new DevComponents.DotNetBar.Controls.ColorData();
-            DevComponents.DotNetBar.Controls.ClockHandStyleData handStyleData = new DevComponents.DotNetBar.Controls.ClockHandStyleData();
-            DevComponents.DotNetBar.Controls.ColorData data4 = new DevComponents.DotNetBar.Controls.ColorData();
-            DevComponents.DotNetBar.Controls.ColorData data5 = new DevComponents.DotNetBar.Controls.ColorData();
-            DevComponents.DotNetBar.Controls.ClockHandStyleData data6 = new DevComponents.DotNetBar.Controls.ClockHandStyleData();
-            DevComponents.DotNetBar.Controls.ColorData data7 = new DevComponents.DotNetBar.Controls.ColorData();
-            DevComponents.DotNetBar.Controls.ClockHandStyleData data8 = new DevComponents.DotNetBar.Controls.ClockHandStyleData();
-            DevComponents.DotNetBar.Controls.ColorData data9 = new DevComponents.DotNetBar.Controls.ColorData();
-            DevComponents.DotNetBar.Controls.ColorData data10 = new DevComponents.DotNetBar.Controls.ColorData();
+            DevComponents.DotNetBar.Controls.ColorData bezelColor = new DevComponents.DotNetBar.Controls.ColorData();
+            DevComponents.DotNetBar.Controls.ColorData capColor = new DevComponents.DotNetBar.Controls.ColorData();
+            DevComponents.DotNetBar.Controls.ColorData faceColor = new DevComponents.DotNetBar.Controls.ColorData();
+            DevComponents.DotNetBar.Controls.ClockHandStyleData hourHandStyle = new DevComponents.DotNetBar.Controls.ClockHandStyleData();
+            DevComponents.DotNetBar.Controls.ColorData hourHandColor = new DevComponents.DotNetBar.Controls.ColorData();
+            DevComponents.DotNetBar.Controls.ColorData largeTickColor = new DevComponents.DotNetBar.Controls.ColorData();
+            DevComponents.DotNetBar.Controls.ClockHandStyleData minuteHandStyle = new DevComponents.DotNetBar.Controls.ClockHandStyleData();
+            DevComponents.DotNetBar.Controls.ColorData minuteHandColor = new DevComponents.DotNetBar.Controls.ColorData();
+            DevComponents.DotNetBar.Controls.ClockHandStyleData secondHandStyle = new DevComponents.DotNetBar.Controls.ClockHandStyleData();
+            DevComponents.DotNetBar.Controls.ColorData secondHandColor = new DevComponents.DotNetBar.Controls.ColorData();
+            DevComponents.DotNetBar.Controls.ColorData smallTickColor = new DevComponents.DotNetBar.Controls.ColorData();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(masterform));
             this.ribbonControl1 = new RibbonControl();
             this.ribbonPanel1 = new RibbonPanel();
@@ -701,7 +698,7 @@ namespace Transport
             this.btn_settings.Name = "btn_settings";
             this.btn_settings.SubItemsExpandWidth = 14;
             this.btn_settings.Text = "تنظیمات برنامه";
-            this.btn_settings.Click += new EventHandler(this.buttonItem15_Click);
+            this.btn_settings.Click += new EventHandler(this.btn_settings_Click);
             this.ribbonTabItem1.Checked = true;
             this.ribbonTabItem1.Name = "ribbonTabItem1";
             this.ribbonTabItem1.Panel = this.ribbonPanel1;
@@ -727,71 +724,71 @@ namespace Transport
             this.analogClockControl1.AutomaticMode = true;
             this.analogClockControl1.BackColor = Color.Transparent;
             this.analogClockControl1.ClockStyle = DevComponents.DotNetBar.Controls.eClockStyles.Custom;
-            borderColor.BorderColor = Color.FromArgb(120, 120, 120);
-            borderColor.BorderWidth = 0.01f;
-            borderColor.BrushSBSScale = 1f;
-            borderColor.BrushType = DevComponents.DotNetBar.Controls.eBrushTypes.Linear;
-            borderColor.Color1 = Color.FromArgb(0xff, 0xff, 0xff);
-            borderColor.Color2 = Color.FromArgb(0x98, 0x98, 0x98);
-            clockStyleData.BezelColor = borderColor;
-            data2.BorderColor = Color.FromArgb(0x80, 0x6d, 0x7f, 0x8a);
-            data2.BorderWidth = 0.01f;
-            data2.BrushSBSScale = 1f;
-            data2.Color1 = Color.FromArgb(0x6d, 0x7f, 0x8a);
-            data2.Color2 = Color.FromArgb(0x6d, 0x7f, 0x8a);
-            clockStyleData.CapColor = data2;
-            second.BorderColor = Color.FromArgb(0x87, 0x91, 0xa1);
-            second.BorderWidth = 0.01f;
-            second.BrushAngle = 45f;
-            second.BrushSBSScale = 1f;
-            second.BrushType = DevComponents.DotNetBar.Controls.eBrushTypes.Linear;
-            second.Color1 = Color.FromArgb(0xbf, 0xcc, 0xd5);
-            second.Color2 = Color.FromArgb(0xff, 0xff, 0xff);
-            clockStyleData.FaceColor = second;
+            bezelColor.BorderColor = Color.FromArgb(120, 120, 120);
+            bezelColor.BorderWidth = 0.01f;
+            bezelColor.BrushSBSScale = 1f;
+            bezelColor.BrushType = DevComponents.DotNetBar.Controls.eBrushTypes.Linear;
+            bezelColor.Color1 = Color.FromArgb(0xff, 0xff, 0xff);
+            bezelColor.Color2 = Color.FromArgb(0x98, 0x98, 0x98);
+            clockStyleData.BezelColor = bezelColor;
+            capColor.BorderColor = Color.FromArgb(0x80, 0x6d, 0x7f, 0x8a);
+            capColor.BorderWidth = 0.01f;
+            capColor.BrushSBSScale = 1f;
+            capColor.Color1 = Color.FromArgb(0x6d, 0x7f, 0x8a);
+            capColor.Color2 = Color.FromArgb(0x6d, 0x7f, 0x8a);
+            clockStyleData.CapColor = capColor;
+            faceColor.BorderColor = Color.FromArgb(0x87, 0x91, 0xa1);
+            faceColor.BorderWidth = 0.01f;
+            faceColor.BrushAngle = 45f;
+            faceColor.BrushSBSScale = 1f;
+            faceColor.BrushType = DevComponents.DotNetBar.Controls.eBrushTypes.Linear;
+            faceColor.Color1 = Color.FromArgb(0xbf, 0xcc, 0xd5);
+            faceColor.Color2 = Color.FromArgb(0xff, 0xff, 0xff);
+            clockStyleData.FaceColor = faceColor;
             clockStyleData.GlassAngle = -20;
-            data4.BorderColor = Color.FromArgb(0x80, 0x6d, 0x7f, 0x8a);
-            data4.BorderWidth = 0.01f;
-            data4.BrushSBSScale = 1f;
-            data4.Color1 = Color.FromArgb(0x6d, 0x7f, 0x8a);
-            data4.Color2 = Color.FromArgb(0x6d, 0x7f, 0x8a);
-            handStyleData.HandColor = data4;
-            handStyleData.Length = 0.55f;
-            handStyleData.Width = 0.015f;
-            clockStyleData.HourHandStyle = handStyleData;
-            data5.BorderColor = Color.FromArgb(0x80, 0xff, 0xff, 0xff);
-            data5.BorderWidth = 0.01f;
-            data5.BrushSBSScale = 1f;
-            data5.BrushType = DevComponents.DotNetBar.Controls.eBrushTypes.Linear;
-            data5.Color1 = Color.FromArgb(0x7a, 0x8e, 0x9a);
-            data5.Color2 = Color.FromArgb(0x7a, 0x8e, 0x9a);
-            clockStyleData.LargeTickColor = data5;
-            data7.BorderColor = Color.FromArgb(0x80, 0x6d, 0x7f, 0x8a);
-            data7.BorderWidth = 0.01f;
-            data7.BrushSBSScale = 1f;
-            data7.Color1 = Color.FromArgb(0x6d, 0x7f, 0x8a);
-            data7.Color2 = Color.FromArgb(0x6d, 0x7f, 0x8a);
-            data6.HandColor = data7;
-            data6.Length = 0.8f;
-            data6.Width = 0.01f;
-            clockStyleData.MinuteHandStyle = data6;
+            hourHandColor.BorderColor = Color.FromArgb(0x80, 0x6d, 0x7f, 0x8a);
+            hourHandColor.BorderWidth = 0.01f;
+            hourHandColor.BrushSBSScale = 1f;
+            hourHandColor.Color1 = Color.FromArgb(0x6d, 0x7f, 0x8a);
+            hourHandColor.Color2 = Color.FromArgb(0x6d, 0x7f, 0x8a);
+            hourHandStyle.HandColor = hourHandColor;
+            hourHandStyle.Length = 0.55f;
+            hourHandStyle.Width = 0.015f;
+            clockStyleData.HourHandStyle = hourHandStyle;
+            largeTickColor.BorderColor = Color.FromArgb(0x80, 0xff, 0xff, 0xff);
+            largeTickColor.BorderWidth = 0.01f;
+            largeTickColor.BrushSBSScale = 1f;
+            largeTickColor.BrushType = DevComponents.DotNetBar.Controls.eBrushTypes.Linear;
+            largeTickColor.Color1 = Color.FromArgb(0x7a, 0x8e, 0x9a);
+            largeTickColor.Color2 = Color.FromArgb(0x7a, 0x8e, 0x9a);
+            clockStyleData.LargeTickColor = largeTickColor;
+            minuteHandColor.BorderColor = Color.FromArgb(0x80, 0x6d, 0x7f, 0x8a);
+            minuteHandColor.BorderWidth = 0.01f;
+            minuteHandColor.BrushSBSScale = 1f;
+            minuteHandColor.Color1 = Color.FromArgb(0x6d, 0x7f, 0x8a);
+            minuteHandColor.Color2 = Color.FromArgb(0x6d, 0x7f, 0x8a);
+            minuteHandStyle.HandColor = minuteHandColor;
+            minuteHandStyle.Length = 0.8f;
+            minuteHandStyle.Width = 0.01f;
+            clockStyleData.MinuteHandStyle = minuteHandStyle;
             clockStyleData.NumberFont = new Font("Microsoft Sans Serif", 12f, FontStyle.Regular, GraphicsUnit.Pixel);
-            data9.BorderColor = Color.FromArgb(0x80, 0x6d, 0x7f, 0x8a);
-            data9.BorderWidth = 0.01f;
-            data9.BrushSBSScale = 1f;
-            data9.Color1 = Color.FromArgb(0x6d, 0x7f, 0x8a);
-            data9.Color2 = Color.FromArgb(0x6d, 0x7f, 0x8a);
-            data8.HandColor = data9;
-            data8.HandStyle = DevComponents.DotNetBar.Controls.eHandStyles.Style2;
-            data8.Length = 0.8f;
-            data8.Width = 0.005f;
-            clockStyleData.SecondHandStyle = data8;
-            data10.BorderColor = Color.FromArgb(0x80, 0xff, 0xff, 0xff);
-            data10.BorderWidth = 0.01f;
-            data10.BrushSBSScale = 1f;
-            data10.BrushType = DevComponents.DotNetBar.Controls.eBrushTypes.Linear;
-            data10.Color1 = Color.FromArgb(0x7a, 0x8e, 0x9a);
-            data10.Color2 = Color.FromArgb(0x7a, 0x8e, 0x9a);
-            clockStyleData.SmallTickColor = data10;
+            secondHandColor.BorderColor = Color.FromArgb(0x80, 0x6d, 0x7f, 0x8a);
+            secondHandColor.BorderWidth = 0.01f;
+            secondHandColor.BrushSBSScale = 1f;
+            secondHandColor.Color1 = Color.FromArgb(0x6d, 0x7f, 0x8a);
+            secondHandColor.Color2 = Color.FromArgb(0x6d, 0x7f, 0x8a);
+            secondHandStyle.HandColor = secondHandColor;
+            secondHandStyle.HandStyle = DevComponents.DotNetBar.Controls.eHandStyles.Style2;
+            secondHandStyle.Length = 0.8f;
+            secondHandStyle.Width = 0.005f;
+            clockStyleData.SecondHandStyle = secondHandStyle;
+            smallTickColor.BorderColor = Color.FromArgb(0x80, 0xff, 0xff, 0xff);
+            smallTickColor.BorderWidth = 0.01f;
+            smallTickColor.BrushSBSScale = 1f;
+            smallTickColor.BrushType = DevComponents.DotNetBar.Controls.eBrushTypes.Linear;
+            smallTickColor.Color1 = Color.FromArgb(0x7a, 0x8e, 0x9a);
+            smallTickColor.Color2 = Color.FromArgb(0x7a, 0x8e, 0x9a);
+            clockStyleData.SmallTickColor = smallTickColor;
             clockStyleData.Style = DevComponents.DotNetBar.Controls.eClockStyles.Custom;
             this.analogClockControl1.ClockStyleData = clockStyleData;
             this.analogClockControl1.Location = new System.Drawing.Point(0x71, 0xc3);
