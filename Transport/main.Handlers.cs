@@ -53,7 +53,7 @@ namespace Transport
                 int peyment_next_count = 0;
                 int rows_count = dgv_transport.Rows.Count;
                 long total_transport_debt = 0;
-                long total_transport_remain = 0;
+                long total_transport_credit = 0;
 
                 for (int i = 0; i < dgv_transport.Rows.Count; i++)
                 {
@@ -77,7 +77,7 @@ namespace Transport
                         peyment_next_count++;
                     }
                     total_price = total_price + Convert.ToInt32(dgv_transport.Rows[i].Cells[7].Value.ToString());
-                    total_transport_remain = total_transport_remain + Convert.ToInt32(dgv_transport.Rows[i].Cells[9].Value.ToString());
+                    total_transport_credit = total_transport_credit + Convert.ToInt32(dgv_transport.Rows[i].Cells[9].Value.ToString());
                     total_transport_debt = total_transport_debt + Convert.ToInt32(dgv_transport.Rows[i].Cells[10].Value.ToString());
                 }
                 lbl_total_price.Text = special_class.ToFormattedThousands(total_price.ToString());
@@ -99,7 +99,7 @@ namespace Transport
                     lbl_company.Text = "همه شرکت ها";
                 }
 
-                if (rdo_date_all.Checked == true)
+                if (rdo_date_all.Checked)
                 {
                     lbl_date.Text = "همه تاریخ ها";
                 }
@@ -107,11 +107,11 @@ namespace Transport
                 {
                     lbl_date.Text = txt_date_start.Text + "   *   " + txt_date_end.Text;
                 }
-                sahmekish.Text = special_class.ToFormattedThousands(total_transport_remain.ToString());
+                sahmekish.Text = special_class.ToFormattedThousands(total_transport_credit.ToString());
                 sahmetehran.Text = special_class.ToFormattedThousands(total_transport_debt.ToString());
                 // The balance is the cell 9 total minus the cell 10 total, e.g. 500,000 - 200,000
                 // shows 300,000.
-                mandeh.Text = special_class.ToFormattedThousands((total_transport_remain - total_transport_debt).ToString());
+                mandeh.Text = special_class.ToFormattedThousands((total_transport_credit - total_transport_debt).ToString());
             }
             else
             {
@@ -125,12 +125,11 @@ namespace Transport
             int year = pc.GetYear(DateTime.Now);
             int month = pc.GetMonth(DateTime.Now);
             int day = pc.GetDayOfMonth(DateTime.Now);
-            string time = DateTime.Now.ToString("HH-mm-ss"); ;
+            string time = DateTime.Now.ToString("HH-mm-ss");
             // Parts are joined with hyphens because the result becomes part of a backup file name.
             // Month and day are not zero-padded and HH is a 24-hour clock, so month 3, day 5 at
             // 14:04:05 gives year-3-5-14-04-05.
-            string final_datetime = year + "-" + month + "-" + day + "-" + time;
-            return final_datetime;
+            return year + "-" + month + "-" + day + "-" + time;
         }
 
         public static void Backup() {
@@ -226,7 +225,7 @@ namespace Transport
 
                  status = BLL.bll_transport.RunQuery(query); 
                 }
-                if (status == true)
+                if (status)
 	                {
                      FMessegeBox.FarsiMessegeBox.Show("اطلاعات با موفقيت حذف شد", "پیغام حذف اطلاعات", FMessegeBox.FMessegeBoxButtons.OK, FMessegeBox.FMessegeBoxIcons.Information);
 	                }
@@ -281,7 +280,7 @@ namespace Transport
             f.ShowDialog();
         }
         
-        private void buttonX1_Click_1(object sender, EventArgs e)
+        private void btn_filter_Click(object sender, EventArgs e)
         {
             // Labels are cleared before filtering so stale totals never remain beside a new
             // result.
@@ -293,7 +292,7 @@ namespace Transport
         
         private void rdo_date_range_CheckedChanged(object sender, EventArgs e)
         {
-            if (rdo_date_range.Checked == true)
+            if (rdo_date_range.Checked)
             {
                 txt_date_start.Focus(); 
             }
@@ -355,7 +354,7 @@ namespace Transport
 
         private void rdo_import_date_range_CheckedChanged(object sender, EventArgs e)
         {
-            if (rdo_import_date_range.Checked == true)
+            if (rdo_import_date_range.Checked)
             {
                 txt_import_date_start.Focus(); 
             }
@@ -375,7 +374,6 @@ namespace Transport
                 saveFileDialog1.FilterIndex = 0;
                 saveFileDialog1.RestoreDirectory = true;
                 saveFileDialog1.Title = " مسیر ذخیره فایل اکسل 2 ";
-                string final_datetime = PersianDatetime();
 
                 if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {

@@ -158,7 +158,7 @@ namespace Transport
         private System.Windows.Forms.RadioButton rdo_date_range;
         private System.Windows.Forms.RadioButton rdo_text_same;
         private System.Windows.Forms.RadioButton rdo_text_contain;
-        private DevComponents.DotNetBar.ButtonX buttonX1;
+        private DevComponents.DotNetBar.ButtonX btn_filter;
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel8;
         private DevComponents.DotNetBar.LabelX lbl_sum_kish_agency;
         private DevComponents.DotNetBar.LabelX labelX8;
@@ -290,10 +290,10 @@ namespace Transport
         }
         private void FilterDatagrid()
         {
-            // Unlike the fast search, this select maps the stored codes to labels. A code of '1'
-            // gets the first label and any other value gets the second, for both payment and
-            // direction. The 21 aliases keep the same order as the fast-search query.
-            string MainFilter1 = "SELECT tbl_transport.transport_id as [شناسه],tbl_transport.transport_date as [تاریخ بارنامه],tbl_transport.transport_number as [شماره بارنامه],tbl_transport.company_id as [شناسه شرکت],tbl_company.company_name as [شرکت],CASE (peyment_type) WHEN '1' THEN 'نقدی' ELSE 'پس کرایه' END AS [نوع پرداخت], CASE (transport_type) WHEN '1' THEN 'ورودی' ELSE 'خروجی' END AS [نوع بارنامه],tbl_transport.transport_total_price as [مبلغ بارنامه],tbl_transport.city_id as [کد شهر],tbl_transport.agency_portion as [سهم نمایندگی],tbl_transport.transport_company_portion as [سهم شرکت],tbl_transport.trasport_import_date as [تاریخ ثبت],tbl_transport.transport_weight as [وزن],tbl_transport.transport_price as [کرایه حمل],tbl_transport.transport_description as [توضیحات],tbl_transport.is_city_agency as [آیا نماینده شهرستان است؟],tbl_transport.current_agency_portion_price as [سهم کنونی نماینده شهرستان],tbl_transport.transport_current_max_fix_weight as [حداکثر وزن قیمت ثابت],tbl_transport.transport_current_base_price as [قیمت پایه برای وزن ثابت],tbl_transport.transport_current_addition_price as [قیمت برای هر کیلو بار اضافه],tbl_transport.transport_current_agency_portion as [سهم شرکت برای ارسال شهرستان]  FROM tbl_company INNER JOIN tbl_transport ON tbl_company.company_id = tbl_transport.company_id ";
+            // This select maps the stored codes to labels. A code of '1' gets the first label and
+            // any other value gets the second, for both payment and direction. The 21 aliases
+            // keep the same order as the fast-search query.
+            string SelectQuery = "SELECT tbl_transport.transport_id as [شناسه],tbl_transport.transport_date as [تاریخ بارنامه],tbl_transport.transport_number as [شماره بارنامه],tbl_transport.company_id as [شناسه شرکت],tbl_company.company_name as [شرکت],CASE (peyment_type) WHEN '1' THEN 'نقدی' ELSE 'پس کرایه' END AS [نوع پرداخت], CASE (transport_type) WHEN '1' THEN 'ورودی' ELSE 'خروجی' END AS [نوع بارنامه],tbl_transport.transport_total_price as [مبلغ بارنامه],tbl_transport.city_id as [کد شهر],tbl_transport.agency_portion as [سهم نمایندگی],tbl_transport.transport_company_portion as [سهم شرکت],tbl_transport.trasport_import_date as [تاریخ ثبت],tbl_transport.transport_weight as [وزن],tbl_transport.transport_price as [کرایه حمل],tbl_transport.transport_description as [توضیحات],tbl_transport.is_city_agency as [آیا نماینده شهرستان است؟],tbl_transport.current_agency_portion_price as [سهم کنونی نماینده شهرستان],tbl_transport.transport_current_max_fix_weight as [حداکثر وزن قیمت ثابت],tbl_transport.transport_current_base_price as [قیمت پایه برای وزن ثابت],tbl_transport.transport_current_addition_price as [قیمت برای هر کیلو بار اضافه],tbl_transport.transport_current_agency_portion as [سهم شرکت برای ارسال شهرستان]  FROM tbl_company INNER JOIN tbl_transport ON tbl_company.company_id = tbl_transport.company_id ";
 
             string Filter = "";
 
@@ -422,22 +422,22 @@ namespace Transport
 
             }
 
-            string MainFilter2 = "";
+            string WhereClause = "";
             // A WHERE is added only when one of slots 0 to 5 is filled. The loop appends every
             // slot in order with no separator, so each clause carries its own spaces and AND. For
             // example, with only prepaid and company 7 chosen the tail is " WHERE
             // peyment_type='1'  AND tbl_transport.company_id=7 ".
             if (CheckArrayCells(FilterQuery, 6))
             {
-                MainFilter2 += " WHERE ";
+                WhereClause += " WHERE ";
 
                 foreach (string f in FilterQuery)
                 {
-                    MainFilter2 += f;
+                    WhereClause += f;
                 }
             }
 
-            string Query = MainFilter1 + MainFilter2;
+            string Query = SelectQuery + WhereClause;
             dgv_transport.DataSource = BLL.bll_transport.search_in_transport(Query);
             foreach (int i in new[] { 0, 3, 8, 12, 13, 14, 15, 16, 17, 18, 19, 20 }) { dgv_transport.Columns[i].Visible = false; }
             // The array is static, so it is emptied here. Otherwise the next call would still see

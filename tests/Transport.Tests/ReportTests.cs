@@ -57,7 +57,7 @@ namespace Transport.Tests
 
         void Filter()
         {
-            Ui.Click(Ui.Field<Button>(screen, "buttonX1"));
+            Ui.Click(Ui.Field<Button>(screen, "btn_filter"));
         }
 
         [Test]
