@@ -29,11 +29,11 @@ namespace Transport
         {
             get
             {
-                return bw;
+                return isGridUpdateRequired;
             }
             set
             {
-                bw = value;
+                isGridUpdateRequired = value;
             }
         }
 
@@ -65,13 +65,13 @@ namespace Transport
             {
                 try
                 {
-                    var value = dgv_city.CurrentRow.Cells[0].Value.ToString();
+                    var city_id = dgv_city.CurrentRow.Cells[0].Value.ToString();
                     if (FarsiMessegeBox.Show("آیا از حذف اطلاعات این شهر مطمئن هستید ؟", "تایید حذف اطلاعات", FMessegeBoxButtons.YesNo, FMessegeBoxIcons.Question) == DialogResult.Yes)
                     {
                         // A city that companies use is refused by the database: RunQuery shows
                         // the error and returns false, and the row stays.
-                        var flag = bll_company.RunQuery("DELETE FROM tbl_city WHERE city_id=@city_id", new SqlParameter("@city_id", long.Parse(value)));
-                        if (flag)
+                        var deleted = bll_company.RunQuery("DELETE FROM tbl_city WHERE city_id=@city_id", new SqlParameter("@city_id", long.Parse(city_id)));
+                        if (deleted)
                         {
                             lblMessage.Text = "اطلاعات با موفقيت حذف شد";
                             lblMessage.ForeColor = Color.Green;
@@ -268,7 +268,7 @@ namespace Transport
 
         GroupPanel groupPanel1;
 
-        private bool bw;
+        private bool isGridUpdateRequired;
 
         private IContainer components = null;
     }

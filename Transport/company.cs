@@ -30,11 +30,11 @@ namespace Transport
         {
             get
             {
-                return bw;
+                return isGridUpdateRequired;
             }
             set
             {
-                bw = value;
+                isGridUpdateRequired = value;
             }
         }
 
@@ -116,13 +116,13 @@ namespace Transport
             {
                 try
                 {
-                    var value = dgv_company.CurrentRow.Cells[0].Value.ToString();
+                    var company_id = dgv_company.CurrentRow.Cells[0].Value.ToString();
                     if (FarsiMessegeBox.Show("آیا از حذف اطلاعات این شرکت مطمئن هستید ؟", "تایید حذف اطلاعات", FMessegeBoxButtons.YesNo, FMessegeBoxIcons.Question) == DialogResult.Yes)
                     {
                         // A company that waybills use is refused by the database: RunQuery shows
                         // the error and returns false, and the row stays.
-                        var flag = bll_company.RunQuery("DELETE FROM tbl_company WHERE company_id=@company_id", new SqlParameter("@company_id", long.Parse(value)));
-                        if (flag)
+                        var deleted = bll_company.RunQuery("DELETE FROM tbl_company WHERE company_id=@company_id", new SqlParameter("@company_id", long.Parse(company_id)));
+                        if (deleted)
                         {
                             lblMessage.Text = "اطلاعات با موفقيت حذف شد";
                             lblMessage.ForeColor = Color.Green;
@@ -347,7 +347,7 @@ namespace Transport
 
         LabelX labelX1;
 
-        private bool bw;
+        private bool isGridUpdateRequired;
 
         private IContainer components = null;
     }

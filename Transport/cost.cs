@@ -160,11 +160,11 @@ namespace Transport
             {
                 try
                 {
-                    var value = dgv_cost.CurrentRow.Cells[2].Value.ToString();
+                    var cost_id = dgv_cost.CurrentRow.Cells[2].Value.ToString();
                     if (FarsiMessegeBox.Show("آیا از حذف اطلاعات این هزینه مطمئن هستید ؟", "تایید حذف اطلاعات", FMessegeBoxButtons.YesNo, FMessegeBoxIcons.Question) == DialogResult.Yes)
                     {
-                        var flag = bll_cost.RunQuery("DELETE FROM tbl_cost WHERE cost_id=@cost_id", new SqlParameter("@cost_id", long.Parse(value)));
-                        if (flag)
+                        var deleted = bll_cost.RunQuery("DELETE FROM tbl_cost WHERE cost_id=@cost_id", new SqlParameter("@cost_id", long.Parse(cost_id)));
+                        if (deleted)
                         {
                             lblMessage.Text = "اطلاعات با موفقيت حذف شد";
                             lblMessage.ForeColor = Color.Green;

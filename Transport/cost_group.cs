@@ -29,11 +29,11 @@ namespace Transport
         {
             get
             {
-                return bw;
+                return isGridUpdateRequired;
             }
             set
             {
-                bw = value;
+                isGridUpdateRequired = value;
             }
         }
 
@@ -65,8 +65,8 @@ namespace Transport
             {
                 try
                 {
-                    var value = dgv_cost_group.CurrentRow.Cells[0].Value.ToString();
-                    if (bll_cost_group.checkRecordExist("tbl_cost", "cost_group_id", value))
+                    var cost_group_id = dgv_cost_group.CurrentRow.Cells[0].Value.ToString();
+                    if (bll_cost_group.checkRecordExist("tbl_cost", "cost_group_id", cost_group_id))
                     {
                         lblMessage.Text = "این گروه در هزینه ها استفاده شده و حذف نمی شود";
                         lblMessage.ForeColor = Color.Red;
@@ -74,8 +74,8 @@ namespace Transport
                     }
                     if (FarsiMessegeBox.Show("آیا از حذف اطلاعات این گروه مطمئن هستید ؟", "تایید حذف اطلاعات", FMessegeBoxButtons.YesNo, FMessegeBoxIcons.Question) == DialogResult.Yes)
                     {
-                        var flag = bll_cost_group.RunQuery("DELETE FROM tbl_cost_group WHERE cost_group_id=@cost_group_id", new SqlParameter("@cost_group_id", long.Parse(value)));
-                        if (flag)
+                        var deleted = bll_cost_group.RunQuery("DELETE FROM tbl_cost_group WHERE cost_group_id=@cost_group_id", new SqlParameter("@cost_group_id", long.Parse(cost_group_id)));
+                        if (deleted)
                         {
                             lblMessage.Text = "اطلاعات با موفقيت حذف شد";
                             lblMessage.ForeColor = Color.Green;
@@ -272,7 +272,7 @@ namespace Transport
 
         GroupPanel groupPanel1;
 
-        private bool bw;
+        private bool isGridUpdateRequired;
 
         private IContainer components = null;
     }

@@ -33,11 +33,11 @@ namespace Transport
         {
             get
             {
-                return bw;
+                return isGridUpdateRequired;
             }
             set
             {
-                bw = value;
+                isGridUpdateRequired = value;
             }
         }
 
@@ -68,11 +68,11 @@ namespace Transport
             // A quote in the search text is doubled so it stays inside the SQL literal. The same
             // text fills all four LIKE patterns, and % or _ typed by the user still act as LIKE
             // wildcards. Only rows of this list's transport_type are listed.
-            var value = string.Format(" WHERE (  company_name like '%{0}%' OR transport_number like '%{0}%' OR transport_date like '%{0}%' OR trasport_import_date like '%{0}%' ) AND tbl_transport.transport_type='{1}'  ", txt_search.Text.Replace("'", "''"), transport_type);
+            var filter = string.Format(" WHERE (  company_name like '%{0}%' OR transport_number like '%{0}%' OR transport_date like '%{0}%' OR trasport_import_date like '%{0}%' ) AND tbl_transport.transport_type='{1}'  ", txt_search.Text.Replace("'", "''"), transport_type);
             // The column order here fixes the cell indices used in setLabelsContent and
             // CellFormatting: 0 id, 4 company, 7 total price, 9 agency share, 10 company share, 12
             // weight, 17–20 fixed-weight pricing. Reordering the SELECT shifts every one of them.
-            var query = "SELECT tbl_transport.transport_id as [شناسه],tbl_transport.transport_date as [تاریخ بارنامه],tbl_transport.transport_number as [شماره بارنامه],tbl_transport.company_id as [شناسه شرکت],tbl_company.company_name as [شرکت],CASE (peyment_type) WHEN '1' THEN 'نقدی' ELSE 'پس کرایه' END AS [نوع پرداخت],CASE (transport_type) WHEN '1' THEN 'ورودی' ELSE 'خروجی' END  as [نوع بارنامه],tbl_transport.transport_total_price as [مبلغ بارنامه],tbl_transport.city_id as [کد شهر],tbl_transport.agency_portion as [سهم نمایندگی],tbl_transport.transport_company_portion as [سهم شرکت],tbl_transport.trasport_import_date as [تاریخ ثبت],tbl_transport.transport_weight as [وزن],tbl_transport.transport_price as [کرایه حمل],tbl_transport.transport_description as [توضیحات],tbl_transport.is_city_agency as [آیا نماینده شهرستان است؟],tbl_transport.current_agency_portion_price as [سهم کنونی نماینده شهرستان],tbl_transport.transport_current_max_fix_weight as [حداکثر وزن قیمت ثابت],tbl_transport.transport_current_base_price as [قیمت پایه برای وزن ثابت],tbl_transport.transport_current_addition_price as [قیمت برای هر کیلو بار اضافه],tbl_transport.transport_current_agency_portion as [سهم شرکت برای ارسال شهرستان]  FROM tbl_company INNER JOIN tbl_transport ON tbl_company.company_id = tbl_transport.company_id " + value;
+            var query = "SELECT tbl_transport.transport_id as [شناسه],tbl_transport.transport_date as [تاریخ بارنامه],tbl_transport.transport_number as [شماره بارنامه],tbl_transport.company_id as [شناسه شرکت],tbl_company.company_name as [شرکت],CASE (peyment_type) WHEN '1' THEN 'نقدی' ELSE 'پس کرایه' END AS [نوع پرداخت],CASE (transport_type) WHEN '1' THEN 'ورودی' ELSE 'خروجی' END  as [نوع بارنامه],tbl_transport.transport_total_price as [مبلغ بارنامه],tbl_transport.city_id as [کد شهر],tbl_transport.agency_portion as [سهم نمایندگی],tbl_transport.transport_company_portion as [سهم شرکت],tbl_transport.trasport_import_date as [تاریخ ثبت],tbl_transport.transport_weight as [وزن],tbl_transport.transport_price as [کرایه حمل],tbl_transport.transport_description as [توضیحات],tbl_transport.is_city_agency as [آیا نماینده شهرستان است؟],tbl_transport.current_agency_portion_price as [سهم کنونی نماینده شهرستان],tbl_transport.transport_current_max_fix_weight as [حداکثر وزن قیمت ثابت],tbl_transport.transport_current_base_price as [قیمت پایه برای وزن ثابت],tbl_transport.transport_current_addition_price as [قیمت برای هر کیلو بار اضافه],tbl_transport.transport_current_agency_portion as [سهم شرکت برای ارسال شهرستان]  FROM tbl_company INNER JOIN tbl_transport ON tbl_company.company_id = tbl_transport.company_id " + filter;
             var dataTable = bll_transport.search_in_transport(query);
             dgv_transport.DataSource = dataTable;
             // The new source brings every column back, so fillGrid's hidden ones are hidden again.
@@ -166,17 +166,15 @@ namespace Transport
             {
                 try
                 {
-                    var value = lbl_transport_id.Text;
+                    var transport_id = lbl_transport_id.Text;
                     if (FarsiMessegeBox.Show("آیا از حذف اطلاعات این بارنامه مطمئن هستید ؟", "تایید حذف اطلاعات", FMessegeBoxButtons.YesNo, FMessegeBoxIcons.Question) == DialogResult.Yes)
                     {
                         // long.Parse throws if the label still has its designer text, as when no
                         // row has been entered yet. The catch below then asks the user to select a
                         // record.
-                        var query = "DELETE FROM tbl_transport WHERE transport_id=" + long.Parse(value);
-                        // This local flag is the query result and hides the form's flag property
-                        // inside this block.
-                        var flag = bll_transport.RunQuery(query);
-                        if (flag)
+                        var query = "DELETE FROM tbl_transport WHERE transport_id=" + long.Parse(transport_id);
+                        var deleted = bll_transport.RunQuery(query);
+                        if (deleted)
                         {
                             lblMessage.Text = "اطلاعات با موفقيت حذف شد";
                             lblMessage.ForeColor = Color.Green;
@@ -1019,7 +1017,7 @@ namespace Transport
 
         GroupPanel groupPanel1;
 
-        private bool bw;
+        private bool isGridUpdateRequired;
 
         private IContainer components = null;
 
