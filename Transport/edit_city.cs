@@ -41,8 +41,8 @@ namespace Transport
 				this.lblMessage.ForeColor = Color.Red;
 				return;
 			}
-			bool flag = Transport.BLL.bll_company.RunQuery("INSERT INTO tbl_city(city_name) VALUES(@city_name)", new SqlParameter("@city_name", this.txt_city_name.Text));
-			if (!flag)
+			bool saved = Transport.BLL.bll_company.RunQuery("INSERT INTO tbl_city(city_name) VALUES(@city_name)", new SqlParameter("@city_name", this.txt_city_name.Text));
+			if (!saved)
 			{
 				this.lblMessage.ForeColor = Color.Red;
 				this.lblMessage.Text = "خطا در ذخیره سازی اطلاعات";
@@ -65,7 +65,7 @@ namespace Transport
 
 		protected override void Dispose(bool disposing)
 		{
-			if ((!disposing ? false : this.components != null))
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}

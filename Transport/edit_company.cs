@@ -134,7 +134,7 @@ namespace Transport
 				return;
 			}
 			string query = "INSERT INTO tbl_company(company_city_id,company_name,company_address,company_tel1,company_tel2,company_max_fix_weight,company_base_price,company_addition_price,company_agency_portion,company_max_fix_weight2,company_base_price2,company_addition_price2,company_agency_portion2) VALUES(@company_city_id,@company_name,@company_address,@company_tel1,@company_tel2,@company_max_fix_weight,@company_base_price,@company_addition_price,@company_agency_portion,@company_max_fix_weight2,@company_base_price2,@company_addition_price2,@company_agency_portion2)";
-			bool flag = Transport.BLL.bll_company.RunQuery(query,
+			bool saved = Transport.BLL.bll_company.RunQuery(query,
 				new SqlParameter("@company_city_id", this.cmb_city.SelectedValue),
 				new SqlParameter("@company_name", this.txt_company_name.Text),
 				new SqlParameter("@company_address", this.txt_company_address.Text),
@@ -148,7 +148,7 @@ namespace Transport
 				new SqlParameter("@company_base_price2", this.txt_base_price2.TextValue.ToString()),
 				new SqlParameter("@company_addition_price2", this.txt_addition_price2.TextValue.ToString()),
 				new SqlParameter("@company_agency_portion2", this.txt_agency_portion2.TextValue.ToString()));
-			if (!flag)
+			if (!saved)
 			{
 				this.lblMessage.ForeColor = Color.Red;
 				this.lblMessage.Text = "خطا در ذخیره سازی اطلاعات";
@@ -180,7 +180,7 @@ namespace Transport
 
 		protected override void Dispose(bool disposing)
 		{
-			if ((!disposing ? false : this.components != null))
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}

@@ -1,12 +1,9 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Transport;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
-using System.Resources;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using TextBoxtest;
 
@@ -96,19 +93,16 @@ namespace Transport
 		/// </summary>
 		public bool IsClearNeeded()
 		{
-			bool flag;
 			System.Data.DataTable dataTable = Transport.BLL.bll_settings.Select_App_Settings();
 			if (dataTable.Rows.Count > 0)
 			{
 				System.Data.DataRow item = dataTable.Rows[0];
 				if (item.ItemArray[1].ToString() == "0")
 				{
-					flag = true;
-					return flag;
+					return true;
 				}
 			}
-			flag = false;
-			return flag;
+			return false;
 		}
 
 		public edit_cost()
@@ -151,7 +145,7 @@ namespace Transport
 			this.txt_cost_date.Text = edit_cost.cost_date;
 		}
 
-		private void edit_company_Load(object sender, EventArgs e)
+		private void edit_cost_Load(object sender, EventArgs e)
 		{
 			this.FillCostGroupComboBox();
 			if (!edit_cost.Is_Action_Edit)
@@ -175,12 +169,12 @@ namespace Transport
 		/// </summary>
 		private void btn_save_Click(object sender, EventArgs e)
 		{
-			bool flag;
+			bool isDateIncomplete;
 			if (this.btn_save.Text != "ذخیره")
 			{
 				// An underscore means the date mask "13__/__/__" is not fully filled in.
-				flag = this.txt_cost_date.Text.Contains("_");
-				if (flag)
+				isDateIncomplete = this.txt_cost_date.Text.Contains("_");
+				if (isDateIncomplete)
 				{
 					this.lblMessage.ForeColor = Color.Red;
 					this.lblMessage.Text = "لطفاً تاریخ را صحیح وارد کنید";
@@ -191,26 +185,22 @@ namespace Transport
 				{
 					if (this.txt_cost_price.Text != "" && this.txt_cost_description.Text != "" && this.txt_cost_date.Text != "")
 					{
-						string text = "";
-						string text2 = "";
-						string text3 = "";
-						string text4 = this.cmb_cost_group.SelectedValue.ToString();
-						string textValue = this.txt_cost_price.TextValue.ToString();
-						text = textValue;
+						string groupId = this.cmb_cost_group.SelectedValue.ToString();
+						string price = this.txt_cost_price.TextValue.ToString();
 						// Quotes are doubled because description and date are embedded in SQL
 						// string literals.
-						text2 = this.txt_cost_description.Text.Replace("'", "''");
-						text3 = this.txt_cost_date.Text.Replace("'", "''");
+						string description = this.txt_cost_description.Text.Replace("'", "''");
+						string date = this.txt_cost_date.Text.Replace("'", "''");
 						// Group, price and id go into the SQL unquoted, so each must pass
 						// IsNumericLiteral first. A null or empty cost_id also fails here and
 						// shows the edit error.
-						if (!edit_cost.IsNumericLiteral(text4) || !edit_cost.IsNumericLiteral(text) || !edit_cost.IsNumericLiteral(edit_cost.cost_id))
+						if (!edit_cost.IsNumericLiteral(groupId) || !edit_cost.IsNumericLiteral(price) || !edit_cost.IsNumericLiteral(edit_cost.cost_id))
 						{
 							this.lblMessage.ForeColor = Color.Red;
 							this.lblMessage.Text = "خطا در ویرایش اطلاعات";
 							return;
 						}
-						string query = string.Format("UPDATE tbl_cost SET cost_group_id={0}, cost_price={1},cost_description='{2}',cost_date='{3}' WHERE cost_id={4}", new object[] { text4, text, text2, text3, edit_cost.cost_id });
+						string query = string.Format("UPDATE tbl_cost SET cost_group_id={0}, cost_price={1},cost_description='{2}',cost_date='{3}' WHERE cost_id={4}", groupId, price, description, date, edit_cost.cost_id);
 						if (!Transport.BLL.bll_cost.RunQuery(query))
 						{
 							this.lblMessage.ForeColor = Color.Red;
@@ -239,10 +229,10 @@ namespace Transport
 					return;
 				}
 			}
-			flag = this.txt_cost_date.Text.Contains("_");
+			isDateIncomplete = this.txt_cost_date.Text.Contains("_");
 			if (this.cmb_cost_group.Items.Count >= 1)
 			{
-				if (flag)
+				if (isDateIncomplete)
 				{
 					this.lblMessage.ForeColor = Color.Red;
 					this.lblMessage.Text = "لطفاً تاریخ را صحیح وارد کنید";
@@ -250,24 +240,18 @@ namespace Transport
 				}
 				if (this.txt_cost_price.Text != "" && this.txt_cost_description.Text != "" && this.txt_cost_date.Text != "")
 				{
-					string text5 = "";
-					string text6 = "";
-					string text7 = "";
-					string text8 = this.cmb_cost_group.SelectedValue.ToString();
-					string textValue1 = this.txt_cost_price.TextValue.ToString();
-					text5 = textValue1;
-					text6 = this.txt_cost_description.Text.Replace("'", "''");
-					text7 = this.txt_cost_date.Text.Replace("'", "''");
-					if (!edit_cost.IsNumericLiteral(text8) || !edit_cost.IsNumericLiteral(text5))
+					string groupId = this.cmb_cost_group.SelectedValue.ToString();
+					string price = this.txt_cost_price.TextValue.ToString();
+					string description = this.txt_cost_description.Text.Replace("'", "''");
+					string date = this.txt_cost_date.Text.Replace("'", "''");
+					if (!edit_cost.IsNumericLiteral(groupId) || !edit_cost.IsNumericLiteral(price))
 					{
 						this.lblMessage.ForeColor = Color.Red;
 						this.lblMessage.Text = "خطا در ذخیره سازی اطلاعات";
 						return;
 					}
-					string str1 = string.Format("INSERT INTO tbl_cost(cost_group_id,cost_price,cost_description,cost_date) VALUES({0},{1},'{2}','{3}')", new object[] { text8, text5, text6, text7 });
-					bool flag1 = false;
-					flag1 = Transport.BLL.bll_cost.RunQuery(str1);
-					if (!flag1)
+					string query = string.Format("INSERT INTO tbl_cost(cost_group_id,cost_price,cost_description,cost_date) VALUES({0},{1},'{2}','{3}')", groupId, price, description, date);
+					if (!Transport.BLL.bll_cost.RunQuery(query))
 					{
 						this.lblMessage.ForeColor = Color.Red;
 						this.lblMessage.Text = "خطا در ذخیره سازی اطلاعات";
@@ -326,7 +310,7 @@ namespace Transport
 
 		protected override void Dispose(bool disposing)
 		{
-			if ((!disposing ? false : this.components != null))
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
@@ -533,7 +517,7 @@ namespace Transport
 			base.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "هزینـــــه";
 			this.TitleText = "هزینـــــه";
-			base.Load += new EventHandler(this.edit_company_Load);
+			base.Load += new EventHandler(this.edit_cost_Load);
 			base.ResumeLayout(false);
 			base.PerformLayout();
 		}

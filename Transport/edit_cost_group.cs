@@ -41,8 +41,8 @@ namespace Transport
 				this.lblMessage.ForeColor = Color.Red;
 				return;
 			}
-			bool flag = Transport.BLL.bll_cost_group.RunQuery("INSERT INTO tbl_cost_group(cost_group_name) VALUES(@cost_group_name)", new SqlParameter("@cost_group_name", this.txt_cost_group_name.Text));
-			if (!flag)
+			bool saved = Transport.BLL.bll_cost_group.RunQuery("INSERT INTO tbl_cost_group(cost_group_name) VALUES(@cost_group_name)", new SqlParameter("@cost_group_name", this.txt_cost_group_name.Text));
+			if (!saved)
 			{
 				this.lblMessage.ForeColor = Color.Red;
 				this.lblMessage.Text = "خطا در ذخیره سازی اطلاعات";
@@ -65,7 +65,7 @@ namespace Transport
 
 		protected override void Dispose(bool disposing)
 		{
-			if ((!disposing ? false : this.components != null))
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}

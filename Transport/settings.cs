@@ -52,11 +52,11 @@ namespace Transport
 
         private void btn_save_Click(object sender, EventArgs e)
         {
-            bool flag = bll_settings.RunQuery("UPDATE tbl_app_settings SET clear_fields_after_save=@clear, backup_path=@path WHERE app_settings_id=@id",
+            bool saved = bll_settings.RunQuery("UPDATE tbl_app_settings SET clear_fields_after_save=@clear, backup_path=@path WHERE app_settings_id=@id",
                 new SqlParameter("@clear", this.chk_clear_fields.Checked ? "0" : "1"),
                 new SqlParameter("@path", this.txt_backup_path.Text),
                 new SqlParameter("@id", int.Parse(this.settingsId)));
-            if (flag)
+            if (saved)
             {
                 this.lblMessage.ForeColor = Color.Green;
                 this.lblMessage.Text = "ذخیره سازی اطلاعات با موفقیت انجام شد";

@@ -122,7 +122,7 @@ namespace Transport
 			PersianCalendar pc = new PersianCalendar();
 			string import_date = pc.GetYear(DateTime.Now).ToString("0000") + "/" + pc.GetMonth(DateTime.Now).ToString("00") + "/" + pc.GetDayOfMonth(DateTime.Now).ToString("00");
 			string query = "INSERT INTO tbl_transport(transport_type,peyment_type,company_id,city_id,transport_number,transport_date,transport_weight,transport_total_price,transport_price,agency_portion,transport_company_portion,transport_description,is_city_agency,current_agency_portion_price,trasport_import_date,transport_current_max_fix_weight,transport_current_base_price,transport_current_addition_price,transport_current_agency_portion) VALUES(@transport_type,@peyment_type,@company_id,@city_id,@transport_number,@transport_date,@transport_weight,@transport_total_price,@transport_price,@agency_portion,@transport_company_portion,@transport_description,@is_city_agency,@current_agency_portion_price,@trasport_import_date,@max_fix_weight,@base_price,@addition_price,@tariff_agency_portion)";
-			bool flag = Transport.BLL.bll_transport.RunQuery(query,
+			bool saved = Transport.BLL.bll_transport.RunQuery(query,
 				new SqlParameter("@transport_type", this.transport_type),
 				new SqlParameter("@peyment_type", this.rdo_peyment_pre.Checked ? "1" : "2"),
 				new SqlParameter("@company_id", Convert.ToInt32(this.cmb_company.SelectedValue)),
@@ -142,7 +142,7 @@ namespace Transport
 				new SqlParameter("@base_price", base_price),
 				new SqlParameter("@addition_price", addition_price),
 				new SqlParameter("@tariff_agency_portion", tariff_agency_portion));
-			if (!flag)
+			if (!saved)
 			{
 				this.lblMessage.ForeColor = Color.Red;
 				this.lblMessage.Text = "خطا در ذخیره سازی اطلاعات";
@@ -164,7 +164,7 @@ namespace Transport
 
 		protected override void Dispose(bool disposing)
 		{
-			if ((!disposing ? false : this.components != null))
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
