@@ -65,14 +65,14 @@ namespace Transport
             CrystalDecisions.CrystalReports.Engine.TextObject all_transport = (CrystalDecisions.CrystalReports.Engine.TextObject)myReport.ReportDefinition.ReportObjects["txt_all_transport"];
             CrystalDecisions.CrystalReports.Engine.TextObject all_cost = (CrystalDecisions.CrystalReports.Engine.TextObject)myReport.ReportDefinition.ReportObjects["txt_all_cost"];
             CrystalDecisions.CrystalReports.Engine.TextObject all_remain = (CrystalDecisions.CrystalReports.Engine.TextObject)myReport.ReportDefinition.ReportObjects["txt_all_remain"];
-            CrystalDecisions.CrystalReports.Engine.TextObject now_time = (CrystalDecisions.CrystalReports.Engine.TextObject)myReport.ReportDefinition.ReportObjects["txt_report_date"];
+            CrystalDecisions.CrystalReports.Engine.TextObject report_date_text = (CrystalDecisions.CrystalReports.Engine.TextObject)myReport.ReportDefinition.ReportObjects["txt_report_date"];
             CrystalDecisions.CrystalReports.Engine.TextObject cost_group_name = (CrystalDecisions.CrystalReports.Engine.TextObject)myReport.ReportDefinition.ReportObjects["txt_cost_group_name"];
 
             //Fill the report's text objects from the static values.
             all_transport.Text = sum_all_transport;
             all_cost.Text = sum_all_cost;
             all_remain.Text = sum_all_remain;
-            now_time.Text = report_date;
+            report_date_text.Text = report_date;
             cost_group_name.Text = report_cost_group;
             
             //Add data to report.

@@ -427,7 +427,7 @@ namespace Transport
             // slot in order with no separator, so each clause carries its own spaces and AND. For
             // example, with only prepaid and company 7 chosen the tail is " WHERE
             // peyment_type='1'  AND tbl_transport.company_id=7 ".
-            if (CheckArrayCells(FilterQuery, 6))
+            if (CheckArrayCells(FilterQuery, FilterQuery.Length))
             {
                 WhereClause += " WHERE ";
 
